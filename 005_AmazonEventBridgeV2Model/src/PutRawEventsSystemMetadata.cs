@@ -1,0 +1,47 @@
+using System.Xml.Serialization;
+using System.Text.Json.Serialization;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.EventBridgeV2.Model
+{
+    /// <summary>
+    /// Contains system-level metadata for the event. Includes additional information about
+    /// the event data format.
+    /// </summary>
+    public class PutRawEventsSystemMetadata
+    {
+        /// <summary>
+        /// Gets and sets the property ContentType.
+        /// </summary>
+        [BELLATIAProperty(Required = true, Min = 1, Max = 256)]
+        public string ContentType { get; set; }
+
+        /// <summary>
+        /// ContentType is the one required field here, 1 to 256 characters.
+        /// </summary>
+        internal bool IsSetContentType() { return this.ContentType != null; }
+
+        /// <summary>
+        /// Gets and sets the property DeduplicationId.
+        /// </summary>
+        [BELLATIAProperty(Min = 1, Max = 128)]
+        public string DeduplicationId { get; set; }
+
+        /// <summary>
+        /// DeduplicationId is optional and 1 to 128 characters; only null counts as unset.
+        /// </summary>
+        internal bool IsSetDeduplicationId() { return this.DeduplicationId != null; }
+
+        /// <summary>
+        /// Gets and sets the property EventGroupId.
+        /// </summary>
+        [BELLATIAProperty(Min = 1, Max = 128)]
+        public string EventGroupId { get; set; }
+
+        /// <summary>
+        /// EventGroupId is optional and 1 to 128 characters; an empty string counts as set.
+        /// </summary>
+        internal bool IsSetEventGroupId() { return this.EventGroupId != null; }
+    }
+}

@@ -1,0 +1,11 @@
+using Amazon.Runtime;
+
+namespace Amazon.ConnectScheduling
+{
+    /// <summary>
+    /// Base class for AmazonConnectScheduling operation requests.
+    /// </summary>
+    public class AmazonConnectSchedulingRequest : AmazonWebServiceRequest
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+using Amazon.Runtime.Internal.Transform;
+
+namespace Amazon.CloudWatchOmni.Model
+{
+    /// <summary>
+    /// Container for the StopTelemetryQuery operation response data.
+    /// </summary>
+    public partial class StopTelemetryQueryResponse : AmazonWebServiceResponse
+    {
+    }
+}

@@ -1,0 +1,179 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Xml.Serialization;
+
+using Amazon.LambdaCore.Model;
+using Amazon.LambdaCore.Internal;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+using Amazon.Runtime.Internal.Transform;
+
+
+namespace Amazon.LambdaCore.Model
+{
+    /// <summary>
+    /// Returns information about a runtime alias.
+    /// </summary>
+    public class RuntimeAliasInfo
+    {
+        /// <summary>
+        /// Gets and sets the property Arn. 
+        /// <para>
+        /// The ARN (Amazon Resource Name) of the runtime alias.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Required=true, Min=48, Max=2048)]
+        public string Arn { get; set; }
+        // Check to see if Arn property is set
+        internal bool IsSetArn()
+        {
+            // Required, with 48 to 2048 characters. Only null counts as unset.
+            return this.Arn != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Compatibility. 
+        /// </summary>
+        public Compatibility Compatibility { get; set; }
+        // Check to see if Compatibility property is set
+        internal bool IsSetCompatibility()
+        {
+            // Has no attribute, so it is optional with no limits. Only null counts as unset.
+            return this.Compatibility != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Created. 
+        /// <para>
+        /// The date and time when the runtime alias was created.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Required=true, Min=1, Max=64)]
+        public string Created { get; set; }
+        // Check to see if Created property is set
+        internal bool IsSetCreated()
+        {
+            // A timestamp kept as text of 1 to 64 characters and never parsed here.
+            return this.Created != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Description. 
+        /// <para>
+        /// The description of the runtime alias.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Min=0, Max=1024)]
+        public string Description { get; set; }
+        // Check to see if Description property is set
+        internal bool IsSetDescription()
+        {
+            // Its minimum of 0 allows an empty string, which counts as set.
+            return this.Description != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property LastModified. 
+        /// <para>
+        /// The date and time when the runtime alias was last modified.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Required=true, Min=1, Max=64)]
+        public string LastModified { get; set; }
+        // Check to see if LastModified property is set
+        internal bool IsSetLastModified()
+        {
+            // Required text of 1 to 64 characters, stored as given.
+            return this.LastModified != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Name. 
+        /// <para>
+        /// Runtime alias name.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Required=true, Min=1, Max=128)]
+        public string Name { get; set; }
+        // Check to see if Name property is set
+        internal bool IsSetName()
+        {
+            // Required, with 1 to 128 characters. Only null counts as unset.
+            return this.Name != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property PendingDeletionAt. 
+        /// <para>
+        /// The date when the runtime alias will be deleted.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Min=1, Max=64)]
+        public string PendingDeletionAt { get; set; }
+        // Check to see if PendingDeletionAt property is set
+        internal bool IsSetPendingDeletionAt()
+        {
+            // Optional text of 1 to 64 characters. Null means no deletion is pending in this
+            // object.
+            return this.PendingDeletionAt != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property ReleaseLifecycle. 
+        /// </summary>
+        public RuntimeReleaseLifecycle ReleaseLifecycle { get; set; }
+        // Check to see if ReleaseLifecycle property is set
+        internal bool IsSetReleaseLifecycle()
+        {
+            // Optional nested object. When it is null, none of its dates is available.
+            return this.ReleaseLifecycle != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property RuntimeVersion. 
+        /// <para>
+        /// The runtime version.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Required=true, Min=1, Max=128)]
+        public string RuntimeVersion { get; set; }
+        // Check to see if RuntimeVersion property is set
+        internal bool IsSetRuntimeVersion()
+        {
+            // Required, with the same 1 to 128 limits as RuntimeVersion in the restore request and
+            // response.
+            return this.RuntimeVersion != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property RuntimeVersionArn. 
+        /// <para>
+        /// The Amazon Resource Name (ARN) of the runtime version.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Required=true, Min=48, Max=2048)]
+        public string RuntimeVersionArn { get; set; }
+        // Check to see if RuntimeVersionArn property is set
+        internal bool IsSetRuntimeVersionArn()
+        {
+            // Required, with 48 to 2048 characters. It is checked apart from Arn.
+            return this.RuntimeVersionArn != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property State. 
+        /// <para>
+        /// The state of a runtime alias.
+        /// </para>
+        /// </summary>
+        [BELLATIAProperty(Required=true)]
+        public RuntimeAliasState State { get; set; }
+        // Check to see if State property is set
+        internal bool IsSetState()
+        {
+            // Required. Only null counts as unset.
+            return this.State != null;
+        }
+
+    }
+}

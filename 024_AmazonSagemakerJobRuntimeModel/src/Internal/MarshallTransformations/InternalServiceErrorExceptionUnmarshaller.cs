@@ -1,0 +1,61 @@
+using System;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+using Amazon.Runtime.Internal.Transform;
+using Amazon.Runtime.Internal.Util;
+
+namespace Amazon.SagemakerJobRuntime.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// InternalServiceErrorException Unmarshaller
+    /// </summary>
+    public class InternalServiceErrorExceptionUnmarshaller : IJsonErrorResponseUnmarshaller<InternalServiceErrorException, JsonUnmarshallerContext>
+    {
+        /// <summary>
+        /// Unmarshaller the error response to the corresponding type.
+        /// </summary>
+        /// <param name="context">The response unmarshaller context.</param>
+        /// <param name="reader">The reader of the error response.</param>
+        /// <returns>The InternalServiceErrorException</returns>
+        public InternalServiceErrorException Unmarshall(JsonUnmarshallerContext context, ref StreamingUtf8JsonReader reader)
+        {
+            // The reader is passed on but never read. Without a pre-parsed error, the exception is
+            // built from a new, unfilled ErrorResponse.
+            return this.Unmarshall(context, new ErrorResponse(), ref reader);
+        }
+        
+        /// <summary>
+        /// Unmarshaller the error response to the corresponding type.
+        /// </summary>
+        /// <param name="context">The response unmarshaller context.</param>
+        /// <param name="errorResponse">The error response to unmarshall</param>
+        /// <param name="reader">The reader of the error response.</param>
+        /// <returns>The InternalServiceErrorException</returns>
+        public InternalServiceErrorException Unmarshall(JsonUnmarshallerContext context, ErrorResponse errorResponse, ref StreamingUtf8JsonReader reader)
+        {
+            // This is reached for the wire code InternalServiceError. All fields come from the
+            // ErrorResponse parsed earlier, and the reader is left untouched.
+            return new InternalServiceErrorException(errorResponse.Message, errorResponse.InnerException, errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
+        }
+
+        /// <summary>
+        /// The unmarshaller keeps no state, so one static instance serves every call and every
+        /// thread.
+        /// </summary>
+        private static InternalServiceErrorExceptionUnmarshaller _instance = new InternalServiceErrorExceptionUnmarshaller();        
+
+        /// <summary>
+        /// Gets the singleton.
+        /// </summary>  
+        public static InternalServiceErrorExceptionUnmarshaller Instance
+        {
+            get
+            {
+                return _instance;
+            }
+        }
+
+    }
+}
