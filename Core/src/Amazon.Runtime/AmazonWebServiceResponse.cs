@@ -1,0 +1,9 @@
+namespace Amazon.Runtime
+{
+    /// <summary>
+    /// Base class of every response object.
+    /// </summary>
+    public partial class AmazonWebServiceResponse
+    {
+    }
+}

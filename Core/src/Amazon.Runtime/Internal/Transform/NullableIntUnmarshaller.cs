@@ -1,0 +1,23 @@
+using System.Globalization;
+using Amazon.Runtime.Internal.Util;
+
+namespace Amazon.Runtime.Internal.Transform
+{
+    /// <summary>
+    /// Reads a JSON number as an int; null for a JSON null.
+    /// </summary>
+    public partial class NullableIntUnmarshaller : IJsonUnmarshaller<int?, JsonUnmarshallerContext>
+    {
+        private static readonly NullableIntUnmarshaller instance = new NullableIntUnmarshaller();
+
+        /// <summary>Gets the singleton.</summary>
+        public static NullableIntUnmarshaller Instance => instance;
+
+        /// <summary>Reads the value.</summary>
+        public int? Unmarshall(JsonUnmarshallerContext context, ref StreamingUtf8JsonReader reader)
+        {
+            var text = context.ReadText(ref reader);
+            return text == null ? (int?)null : int.Parse(text, CultureInfo.InvariantCulture);
+        }
+    }
+}

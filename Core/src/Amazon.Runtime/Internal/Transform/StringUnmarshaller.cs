@@ -1,0 +1,23 @@
+using System.Globalization;
+using Amazon.Runtime.Internal.Util;
+
+namespace Amazon.Runtime.Internal.Transform
+{
+    /// <summary>
+    /// Reads a JSON string (or a number's or boolean's text); null for a JSON null.
+    /// </summary>
+    public partial class StringUnmarshaller : IJsonUnmarshaller<string, JsonUnmarshallerContext>
+    {
+        private static readonly StringUnmarshaller instance = new StringUnmarshaller();
+
+        /// <summary>Gets the singleton.</summary>
+        public static StringUnmarshaller Instance => instance;
+
+        /// <summary>Reads the value.</summary>
+        public string Unmarshall(JsonUnmarshallerContext context, ref StreamingUtf8JsonReader reader)
+        {
+            var text = context.ReadText(ref reader);
+            return text;
+        }
+    }
+}
