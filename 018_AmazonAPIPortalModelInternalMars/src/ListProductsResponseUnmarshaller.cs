@@ -77,7 +77,7 @@ namespace Amazon.APIPortal.Model.Internal.MarshallTransformations
             // The typed exception unmarshallers re-read the body from a fresh copy, because the
             // original stream has already been consumed above.
             using (var streamCopy = new MemoryStream(context.GetResponseBodyBytes()))
-            using (var contextCopy = new JsonUnmarshallerContext(streamCopy, false, context.ResponseData, validateChecksum: false))
+            using (var contextCopy = new JsonUnmarshallerContext(streamCopy, false, context.ResponseData, false))
             {
                 var reader = new StreamingUtf8JsonReader(streamCopy, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize ?? 4096, context.JsonMaxDepth);
                 // Codes are compared exactly and case-sensitively; any code not listed here falls

@@ -63,7 +63,7 @@ namespace Amazon.APIPortal.Model.Internal.MarshallTransformations
             // A copy of the body is needed because the error reader above has already moved to the
             // end of the original stream.
             using (var streamCopy = new MemoryStream(context.GetResponseBodyBytes()))
-            using (var contextCopy = new JsonUnmarshallerContext(streamCopy, false, context.ResponseData, validateChecksum: false))
+            using (var contextCopy = new JsonUnmarshallerContext(streamCopy, false, context.ResponseData, false))
             {
                 var reader = new StreamingUtf8JsonReader(streamCopy, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize ?? 4096, context.JsonMaxDepth);
                 if (errorResponse.Code != null && errorResponse.Code.Equals("AccessDeniedException"))

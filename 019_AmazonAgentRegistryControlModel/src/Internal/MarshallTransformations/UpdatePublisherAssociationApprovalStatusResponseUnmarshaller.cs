@@ -9,10 +9,7 @@ using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using Amazon.Runtime.Internal.Settings;
 using Amazon.AgentRegistryControl.Model;
-using ThirdParty.Json.LitJson;
-using Amazon.Runtime.Endpoints;
 
 namespace Amazon.AgentRegistryControl.Model.Internal.MarshallTransformations
 {
@@ -45,7 +42,7 @@ namespace Amazon.AgentRegistryControl.Model.Internal.MarshallTransformations
         {
             // A null buffer setting falls back to 4096 bytes. Depth is limited by the context's
             // maximum.
-            var reader = new Amazon.Runtime.Internal.Util.StreamingUtf8JsonReader(context.Stream, Amazon.Runtime.BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize ?? 4096, context.JsonMaxDepth);
+            var reader = new Amazon.Runtime.Internal.Util.StreamingUtf8JsonReader(context.Stream, Amazon.BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize ?? 4096, context.JsonMaxDepth);
 
             var errorResponse = Amazon.Runtime.Internal.Transform.JsonErrorResponseUnmarshaller
                         .GetInstance()
@@ -61,7 +58,7 @@ namespace Amazon.AgentRegistryControl.Model.Internal.MarshallTransformations
             using(var ms = new System.IO.MemoryStream(context.GetResponseBodyBytes()))
             using(var unmarshallerContext = new JsonUnmarshallerContext(ms, false, context.ResponseData))
             {
-                var jsonReader = new Amazon.Runtime.Internal.Util.StreamingUtf8JsonReader(ms, Amazon.Runtime.BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize ?? 4096, context.JsonMaxDepth);
+                var jsonReader = new Amazon.Runtime.Internal.Util.StreamingUtf8JsonReader(ms, Amazon.BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize ?? 4096, context.JsonMaxDepth);
 
                 // Codes are compared ordinally and case-sensitively, so only exact service codes
                 // map to typed exceptions.

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.NetworkSecurityManager.Model
+{
+    /// <summary>
+    /// A reference to an account in an admin scope selection.
+    /// </summary>
+    public partial class AccountReference
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.APIPortal.Model
+{
+    /// <summary>
+    /// This is the response object from the DeleteOrganizationDiscoveryConfiguration operation.
+    /// </summary>
+    public partial class DeleteOrganizationDiscoveryConfigurationResponse : AmazonWebServiceResponse
+    {
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Text.Json;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+using Amazon.Runtime.Internal.Transform;
+using Amazon.Runtime.Internal.Util;
+using Amazon.APIPortal.Model;
+
+namespace Amazon.APIPortal.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// Response Unmarshaller for ProductSummary Object
+    /// </summary>
+    public class ProductSummaryUnmarshaller : IJsonUnmarshaller<ProductSummary, JsonUnmarshallerContext>
+    {
+        /// <summary>
+        /// Unmarshaller the response from the service to the response class.
+        /// </summary>
+        /// <param name="context"></param>
+        /// <param name="reader"></param>
+        /// <returns>The unmarshalled object</returns>
+        public ProductSummary Unmarshall(JsonUnmarshallerContext context, ref StreamingUtf8JsonReader reader)
+        {
+            ProductSummary unmarshalledObject = new ProductSummary();
+            if (context.IsEmptyResponse)
+                return null;
+            context.Read(ref reader);
+            if (context.CurrentTokenType == JsonTokenType.Null)
+                return null;
+
+            int targetDepth = context.CurrentDepth;
+            while (context.ReadAtDepth(targetDepth, ref reader))
+            {
+            }
+            return unmarshalledObject;
+        }
+
+        private static ProductSummaryUnmarshaller _instance = new ProductSummaryUnmarshaller();
+
+        /// <summary>
+        /// Gets the singleton.
+        /// </summary>
+        public static ProductSummaryUnmarshaller Instance
+        {
+            get
+            {
+                return _instance;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Text.Json;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+using Amazon.Runtime.Internal.Transform;
+using Amazon.Runtime.Internal.Util;
+using Amazon.AgentRegistryControl.Model;
+
+namespace Amazon.AgentRegistryControl.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// UpdatedBotCategory Marshaller
+    /// </summary>
+    public class UpdatedBotCategoryMarshaller : IRequestMarshaller<UpdatedBotCategory, JsonMarshallerContext>
+    {
+        /// <summary>
+        /// Marshaller the request object to the HTTP request.
+        /// </summary>
+        /// <param name="requestObject"></param>
+        /// <param name="context"></param>
+        public void Marshall(UpdatedBotCategory requestObject, JsonMarshallerContext context)
+        {
+            if(requestObject == null)
+                return;
+
+        }
+
+        /// <summary>
+        /// Singleton Marshaller.
+        /// </summary>
+        public readonly static UpdatedBotCategoryMarshaller Instance = new UpdatedBotCategoryMarshaller();
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.AgentRegistryControl.Model
+{
+    /// <summary>
+    /// The provenance of a registry record.
+    /// </summary>
+    public partial class Provenance
+    {
+    }
+}

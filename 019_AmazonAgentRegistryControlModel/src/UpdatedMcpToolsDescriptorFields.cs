@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.AgentRegistryControl.Model
+{
+    /// <summary>
+    /// The fields of an update to an MCP tools descriptor.
+    /// </summary>
+    public partial class UpdatedMcpToolsDescriptorFields
+    {
+        /// <summary>
+        /// Gets and sets the property Data.
+        /// <para>
+        /// The update to the descriptor's data.
+        /// </para>
+        /// </summary>
+        public UpdatedDescriptorData Data { get; set; }
+
+        // Check to see if Data property is set
+        internal bool IsSetData()
+        {
+            return this.Data != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property DataSchemaVersion.
+        /// <para>
+        /// The update to the data schema version.
+        /// </para>
+        /// </summary>
+        public UpdatedDataSchemaVersion DataSchemaVersion { get; set; }
+
+        // Check to see if DataSchemaVersion property is set
+        internal bool IsSetDataSchemaVersion()
+        {
+            return this.DataSchemaVersion != null;
+        }
+    }
+}
