@@ -5,7 +5,6 @@ using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using Amazon.Runtime.Telemetry.Tracing;
 
 namespace Amazon.Resiliencehubv2.Model.Internal.MarshallTransformations
 {

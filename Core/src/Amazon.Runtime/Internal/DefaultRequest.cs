@@ -38,6 +38,9 @@ namespace Amazon.Runtime.Internal
         public IDictionary<string, string> Parameters { get; } = new SortedDictionary<string, string>(StringComparer.Ordinal);
 
         /// <inheritdoc/>
+        public IDictionary<string, List<string>> ParameterCollection { get; } = new SortedDictionary<string, List<string>>(StringComparer.Ordinal);
+
+        /// <inheritdoc/>
         public string HttpMethod { get; set; } = "POST";
 
         /// <inheritdoc/>

@@ -24,6 +24,9 @@ namespace Amazon.Runtime.Internal
         /// <summary>Query or form parameters.</summary>
         IDictionary<string, string> Parameters { get; }
 
+        /// <summary>Multi-valued query parameters: each value goes into the query string as its own name=value pair.</summary>
+        IDictionary<string, List<string>> ParameterCollection { get; }
+
         /// <summary>The HTTP method.</summary>
         string HttpMethod { get; set; }
 
