@@ -20,4 +20,17 @@ namespace Amazon.Runtime.Internal.Transform
             return text == null ? (bool?)null : bool.Parse(text);
         }
     }
+
+    /// <summary>
+    /// The XML form.
+    /// </summary>
+    public partial class NullableBoolUnmarshaller : IXmlUnmarshaller<bool?, XmlUnmarshallerContext>
+    {
+        /// <summary>Reads an element's text, "true" or "false"; null for an empty element.</summary>
+        public bool? Unmarshall(XmlUnmarshallerContext context)
+        {
+            var text = context.ReadText();
+            return string.IsNullOrEmpty(text) ? (bool?)null : bool.Parse(text);
+        }
+    }
 }

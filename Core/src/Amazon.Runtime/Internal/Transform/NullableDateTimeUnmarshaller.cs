@@ -24,4 +24,19 @@ namespace Amazon.Runtime.Internal.Transform
             return System.DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
         }
     }
+
+    /// <summary>
+    /// The XML form.
+    /// </summary>
+    public partial class NullableDateTimeUnmarshaller : IXmlUnmarshaller<System.DateTime?, XmlUnmarshallerContext>
+    {
+        /// <summary>Reads an element's ISO 8601 text as a time in UTC; null for an empty element.</summary>
+        public System.DateTime? Unmarshall(XmlUnmarshallerContext context)
+        {
+            var text = context.ReadText();
+            if (string.IsNullOrEmpty(text))
+                return null;
+            return System.DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal);
+        }
+    }
 }

@@ -20,4 +20,17 @@ namespace Amazon.Runtime.Internal.Transform
             return text == null ? (int?)null : int.Parse(text, CultureInfo.InvariantCulture);
         }
     }
+
+    /// <summary>
+    /// The XML form.
+    /// </summary>
+    public partial class NullableIntUnmarshaller : IXmlUnmarshaller<int?, XmlUnmarshallerContext>
+    {
+        /// <summary>Reads an element's text as an int; null for an empty element.</summary>
+        public int? Unmarshall(XmlUnmarshallerContext context)
+        {
+            var text = context.ReadText();
+            return string.IsNullOrEmpty(text) ? (int?)null : int.Parse(text, CultureInfo.InvariantCulture);
+        }
+    }
 }

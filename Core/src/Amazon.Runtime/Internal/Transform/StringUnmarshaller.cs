@@ -20,4 +20,16 @@ namespace Amazon.Runtime.Internal.Transform
             return text;
         }
     }
+
+    /// <summary>
+    /// The XML form.
+    /// </summary>
+    public partial class StringUnmarshaller : IXmlUnmarshaller<string, XmlUnmarshallerContext>
+    {
+        /// <summary>Reads an element's (or attribute's) text; an empty element gives "".</summary>
+        public string Unmarshall(XmlUnmarshallerContext context)
+        {
+            return context.ReadText();
+        }
+    }
 }
