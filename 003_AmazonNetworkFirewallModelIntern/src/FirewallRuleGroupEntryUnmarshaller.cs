@@ -4,11 +4,9 @@ using Amazon.NetworkFirewall.Model;
 using Amazon.NetworkFirewall.Model.Internal.MarshallTransformations;
 using Amazon.Extensions.CborProtocol.Internal;
 using Amazon.Extensions.CborProtocol.Internal.Transform;
-using Amazon.Extensions.CborProtocol.Model.Model.Internal.MarshallTransformations;
 using Amazon.Runtime;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using ThirdParty.Json.LitJson;
 
 namespace Amazon.NetworkFirewall.Model.Internal.MarshallTransformations
 {

@@ -8,8 +8,6 @@ using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
 using Amazon.Extensions.CborProtocol.Internal;
 using Amazon.Extensions.CborProtocol.Internal.Transform;
-using Amazon.Extensions.CborProtocol.Model.Model.Internal.MarshallTransformations;
-using ThirdParty.Json.LitJson;
 
 using Amazon.NetworkFirewall.Model;
 namespace Amazon.NetworkFirewall.Model.Internal.MarshallTransformations
