@@ -7,7 +7,6 @@ using Amazon.Runtime.Internal.Util;
 using Amazon.Extensions.CborProtocol.Internal;
 using Amazon.Extensions.CborProtocol.Internal.Transform;
 using System.Formats.Cbor;
-using Amazon.Extensions.CborProtocol.Internal.Marshaller;
 
 namespace Amazon.PartnerCentralMarketing.Model.Internal.MarshallTransformations
 {

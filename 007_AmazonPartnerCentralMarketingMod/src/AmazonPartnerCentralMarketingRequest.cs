@@ -1,0 +1,9 @@
+namespace Amazon.PartnerCentralMarketing
+{
+    /// <summary>
+    /// Base class for PartnerCentralMarketing operation requests.
+    /// </summary>
+    public partial class AmazonPartnerCentralMarketingRequest : Amazon.Runtime.AmazonWebServiceRequest
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.PartnerCentralMarketing.Model
+{
+    /// <summary>
+    /// CampaignAssetExportFailureReason. Its members are unknown: no file names any.
+    /// </summary>
+    public partial class CampaignAssetExportFailureReason
+    {
+    }
+}
