@@ -32,7 +32,7 @@ namespace Amazon.Payments.Model.Internal.MarshallTransformations {
             // The JSON 1.0 protocol dispatches on the X-Amz-Target header, not on the path, so
             // every call posts to "/" and only this header names the operation.
             request.Headers["X-Amz-Target"] = target;
-            request.Headers[Amazon.Runtime.Internal.Util.HeaderKeys.ContentTypeHeader] = "application/x-amz-json-1.0";
+            request.Headers[Amazon.Util.HeaderKeys.ContentTypeHeader] = "application/x-amz-json-1.0";
             request.Headers["x-amz-api-version"] = "2026-09-23";
             request.HttpMethod = "POST";
 
