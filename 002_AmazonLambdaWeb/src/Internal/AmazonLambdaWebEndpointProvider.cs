@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 
+using Amazon.Runtime;
 using Amazon.Runtime.Endpoints;
 
 namespace Amazon.LambdaWeb.Internal

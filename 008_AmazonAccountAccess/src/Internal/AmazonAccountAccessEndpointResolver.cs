@@ -12,7 +12,6 @@ using Amazon.Runtime.Internal.Util;
 using Amazon.Util.Internal;
 using Amazon.AccountAccess;
 using Amazon.AccountAccess.Endpoints;
-using Amazon.AccountAccess.Model;
 using Amazon.Util;
 
 namespace Amazon.AccountAccess.Internal

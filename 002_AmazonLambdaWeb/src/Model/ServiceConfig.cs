@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.LambdaWeb.Model
+{
+    /// <summary>
+    /// The service configuration of a revision.
+    /// </summary>
+    public partial class ServiceConfig
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.LambdaWeb.Model
+{
+    /// <summary>
+    /// The throttling configuration of an endpoint.
+    /// </summary>
+    public partial class ThrottleConfig
+    {
+    }
+}
