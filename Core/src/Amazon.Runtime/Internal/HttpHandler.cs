@@ -49,7 +49,8 @@ namespace Amazon.Runtime.Internal
                     if (!message.Headers.TryAddWithoutValidation(header.Key, header.Value))
                         message.Content?.Headers.TryAddWithoutValidation(header.Key, header.Value);
                 }
-                message.Headers.TryAddWithoutValidation("User-Agent", requestContext.ClientConfig.UserAgent);
+                var userAgentAddition = requestContext.OriginalRequest?.UserAgentAddition;
+                message.Headers.TryAddWithoutValidation("User-Agent", requestContext.ClientConfig.UserAgent + (userAgentAddition == null ? "" : " " + userAgentAddition));
 
                 using (var response = await _httpClient.SendAsync(message, requestContext.CancellationToken).ConfigureAwait(false))
                 {
