@@ -7,8 +7,6 @@ using Amazon.LambdaCore.Internal;
 using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
-using Amazon.Runtime.Telemetry;
-using Amazon.Runtime.Telemetry.Tracing;
 
 #pragma warning disable CS0168
 

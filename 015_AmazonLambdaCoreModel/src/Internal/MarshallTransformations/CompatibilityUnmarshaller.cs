@@ -2,7 +2,6 @@ using System.Text.Json;
 
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using ThirdParty.Json.LitJson;
 using Amazon.LambdaCore.Model;
 
 namespace Amazon.LambdaCore.Model.Internal.MarshallTransformations

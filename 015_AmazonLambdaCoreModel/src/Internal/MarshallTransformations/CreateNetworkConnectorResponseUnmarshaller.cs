@@ -7,7 +7,6 @@ using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using ThirdParty.Json.LitJson;
 
 namespace Amazon.LambdaCore.Model.Internal.MarshallTransformations
 {

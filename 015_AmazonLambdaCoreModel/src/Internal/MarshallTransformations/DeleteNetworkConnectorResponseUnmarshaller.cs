@@ -13,7 +13,6 @@ using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
 using System.Linq;
 using System.Text.Json;
-using ThirdParty.Json.LitJson;
 namespace Amazon.LambdaCore.Model.Internal.MarshallTransformations
 {
     /// <summary>

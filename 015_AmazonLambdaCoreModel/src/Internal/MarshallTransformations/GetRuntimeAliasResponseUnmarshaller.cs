@@ -12,7 +12,6 @@ using Amazon.Runtime.Internal.Util;
 using Amazon.Runtime.Documents;
 using Amazon.Runtime.Documents.Internal.Transform;
 
-using ThirdParty.Json.LitJson;
 using Amazon.LambdaCore;
 using Amazon.LambdaCore.Model;
 using Amazon.LambdaCore.Model.Internal.MarshallTransformations;

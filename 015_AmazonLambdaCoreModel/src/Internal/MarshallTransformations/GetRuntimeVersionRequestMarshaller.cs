@@ -6,7 +6,6 @@ using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Documents.Internal.Transform;
-using ThirdParty.Json.LitJson;
 using Amazon.LambdaCore.Model;
 using Amazon.LambdaCore.Model.Internal.MarshallTransformations;
 using Amazon.LambdaCore.Internal;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Text;
 using System.Text.Json;
 using System.Text.Encodings.Web;
@@ -8,54 +9,54 @@ using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using Amazon.Runtime.Telemetry.Tracing;
 
 namespace Amazon.LambdaCore.Model.Internal.MarshallTransformations
 {
     /// <summary>
     /// Response Unmarshaller for ListNetworkConnectorVersions operation
     /// </summary>  
-    public class ListNetworkConnectorVersionsResponseUnmarshaller : IUnmarshaller<ListNetworkConnectorVersionsResponse, JsonUnmarshallerContext>
+    public class ListNetworkConnectorVersionsResponseUnmarshaller : JsonResponseUnmarshaller
     {
         /// <summary>
         /// Unmarshaller the response from the service to the response class.
         /// </summary>  
-        public ListNetworkConnectorVersionsResponse Unmarshall(JsonUnmarshallerContext context)
+        public override AmazonWebServiceResponse Unmarshall(JsonUnmarshallerContext context)
         {
-            // An error response is turned into the service exception and thrown, so no partly
-            // filled response is returned.
-            if (context.IsException)
-            {
-                throw ExceptionUnmarshaller.Instance.Unmarshall(context) as System.Exception;
-            }
-
             ListNetworkConnectorVersionsResponse response = new ListNetworkConnectorVersionsResponse();
-
+            var reader = new StreamingUtf8JsonReader(context.Stream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
+            context.Read(ref reader);
+            int originalDepth = context.CurrentDepth;
+            while (context.ReadAtDepth(originalDepth, ref reader))
+            {
 
             // The list is built only when the field is present. Otherwise the property keeps its
             // constructor default, which is an empty list or null depending on
             // BELLATIAConfigs.InitializeCollections.
-            if (context.TestExpression("NetworkConnectorVersions", 0))
+            if (context.TestExpression("NetworkConnectorVersions", originalDepth, ref reader))
             {
-                response.NetworkConnectorVersions = new List<NetworkConnectorVersionSummary>();
-                // Elements sit one level below the array. ReadAtDepth returns false once the
-                // reader leaves the array, which ends the loop.
-                int targetDepth = context.CurrentDepth + 1;
-                while (context.ReadAtDepth(targetDepth))
-                {
-                    NetworkConnectorVersionSummary unmarshalledObject = NetworkConnectorVersionSummaryUnmarshaller.Instance.Unmarshall(context);
-                    response.NetworkConnectorVersions.Add(unmarshalledObject);
-                }
-
+                response.NetworkConnectorVersions = new JsonListUnmarshaller<NetworkConnectorVersionSummary, NetworkConnectorVersionSummaryUnmarshaller>(NetworkConnectorVersionSummaryUnmarshaller.Instance).Unmarshall(context, ref reader);
+                continue;
             }
-
             // NextMarker stays null when absent, and the paginator treats that as the last page.
-            if (context.TestExpression("NextMarker", 1))
+            if (context.TestExpression("NextMarker", originalDepth, ref reader))
             {
-                response.NextMarker = context.GetString();
+                response.NextMarker = StringUnmarshaller.Instance.Unmarshall(context, ref reader);
+                continue;
+            }
             }
 
           return response;
+        }
+
+        /// <summary>
+        /// An error response becomes the service's base exception, with the code, message and
+        /// request id of the error body.
+        /// </summary>
+        public override AmazonServiceException UnmarshallException(JsonUnmarshallerContext context, Exception innerException, HttpStatusCode statusCode)
+        {
+            var reader = new StreamingUtf8JsonReader(context.Stream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
+            ErrorResponse errorResponse = JsonErrorResponseUnmarshaller.GetInstance().Unmarshall(context, ref reader);
+            return new AmazonLambdaCoreException(errorResponse.Message, innerException, errorResponse.Type, errorResponse.Code, errorResponse.RequestId, statusCode);
         }
 
         /// <summary>

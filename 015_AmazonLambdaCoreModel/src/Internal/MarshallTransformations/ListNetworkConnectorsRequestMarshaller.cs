@@ -48,7 +48,6 @@ namespace Amazon.LambdaCore.Model.Internal.MarshallTransformations
             }
             request.ResourcePath = uriResourcePath;
 
-            request.MarshallerVersion = 2;            
             return request;
         }
         

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.Text;
 using System.Text.Json;
 using System.Text.Encodings.Web;
@@ -8,53 +9,53 @@ using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using Amazon.Runtime.Telemetry.Tracing;
 
 namespace Amazon.LambdaCore.Model.Internal.MarshallTransformations
 {
     /// <summary>
     /// Response Unmarshaller for ListNetworkConnectors operation
     /// </summary>  
-    public class ListNetworkConnectorsResponseUnmarshaller : IUnmarshaller<ListNetworkConnectorsResponse, JsonUnmarshallerContext>
+    public class ListNetworkConnectorsResponseUnmarshaller : JsonResponseUnmarshaller
     {
         /// <summary>
         /// Unmarshaller the response from the service to the response class.
         /// </summary>  
-        public ListNetworkConnectorsResponse Unmarshall(JsonUnmarshallerContext context)
+        public override AmazonWebServiceResponse Unmarshall(JsonUnmarshallerContext context)
         {
-            // An error response is turned into the service exception and thrown, so no partly
-            // filled response is returned.
-            if (context.IsException)
-            {
-                throw ExceptionUnmarshaller.Instance.Unmarshall(context) as System.Exception;
-            }
-
             ListNetworkConnectorsResponse response = new ListNetworkConnectorsResponse();
-
+            var reader = new StreamingUtf8JsonReader(context.Stream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
+            context.Read(ref reader);
+            int originalDepth = context.CurrentDepth;
+            while (context.ReadAtDepth(originalDepth, ref reader))
+            {
 
             // The list is built only when the field is present. Otherwise the property keeps its
             // constructor default, an empty list or null.
-            if (context.TestExpression("NetworkConnectors", 0))
+            if (context.TestExpression("NetworkConnectors", originalDepth, ref reader))
             {
-                response.NetworkConnectors = new List<NetworkConnectorSummary>();
-                // Elements sit one level below the array, and the loop ends when ReadAtDepth
-                // leaves that level.
-                int targetDepth = context.CurrentDepth + 1;
-                while (context.ReadAtDepth(targetDepth))
-                {
-                    NetworkConnectorSummary unmarshalledObject = NetworkConnectorSummaryUnmarshaller.Instance.Unmarshall(context);
-                    response.NetworkConnectors.Add(unmarshalledObject);
-                }
-
+                response.NetworkConnectors = new JsonListUnmarshaller<NetworkConnectorSummary, NetworkConnectorSummaryUnmarshaller>(NetworkConnectorSummaryUnmarshaller.Instance).Unmarshall(context, ref reader);
+                continue;
             }
-
             // A missing NextMarker leaves null, which ends pagination.
-            if (context.TestExpression("NextMarker", 1))
+            if (context.TestExpression("NextMarker", originalDepth, ref reader))
             {
-                response.NextMarker = context.GetString();
+                response.NextMarker = StringUnmarshaller.Instance.Unmarshall(context, ref reader);
+                continue;
+            }
             }
 
           return response;
+        }
+
+        /// <summary>
+        /// An error response becomes the service's base exception, with the code, message and
+        /// request id of the error body.
+        /// </summary>
+        public override AmazonServiceException UnmarshallException(JsonUnmarshallerContext context, Exception innerException, HttpStatusCode statusCode)
+        {
+            var reader = new StreamingUtf8JsonReader(context.Stream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
+            ErrorResponse errorResponse = JsonErrorResponseUnmarshaller.GetInstance().Unmarshall(context, ref reader);
+            return new AmazonLambdaCoreException(errorResponse.Message, innerException, errorResponse.Type, errorResponse.Code, errorResponse.RequestId, statusCode);
         }
 
         /// <summary>

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.LambdaCore.Model
+{
+    /// <summary>
+    /// This is the response object from the CreateNetworkConnector operation.
+    /// </summary>
+    public partial class CreateNetworkConnectorResponse : AmazonWebServiceResponse
+    {
+        /// <summary>
+        /// Gets and sets the property Arn.
+        /// <para>
+        /// The ARN of the network connector.
+        /// </para>
+        /// </summary>
+        public string Arn { get; set; }
+
+        // Check to see if Arn property is set
+        internal bool IsSetArn()
+        {
+            return this.Arn != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Configuration.
+        /// <para>
+        /// The network connector configuration.
+        /// </para>
+        /// </summary>
+        public NetworkConnectorConfiguration Configuration { get; set; }
+
+        // Check to see if Configuration property is set
+        internal bool IsSetConfiguration()
+        {
+            return this.Configuration != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Id.
+        /// <para>
+        /// The ID of the network connector.
+        /// </para>
+        /// </summary>
+        public string Id { get; set; }
+
+        // Check to see if Id property is set
+        internal bool IsSetId()
+        {
+            return this.Id != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Name.
+        /// <para>
+        /// The name of the network connector.
+        /// </para>
+        /// </summary>
+        public string Name { get; set; }
+
+        // Check to see if Name property is set
+        internal bool IsSetName()
+        {
+            return this.Name != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property OperatorRole.
+        /// <para>
+        /// The role the service assumes to operate the network connector.
+        /// </para>
+        /// </summary>
+        public string OperatorRole { get; set; }
+
+        // Check to see if OperatorRole property is set
+        internal bool IsSetOperatorRole()
+        {
+            return this.OperatorRole != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property State.
+        /// <para>
+        /// The state of the network connector.
+        /// </para>
+        /// </summary>
+        public NetworkConnectorState State { get; set; }
+
+        // Check to see if State property is set
+        internal bool IsSetState()
+        {
+            return this.State != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Version.
+        /// <para>
+        /// The version of the network connector.
+        /// </para>
+        /// </summary>
+        public long? Version { get; set; }
+
+        // Check to see if Version property is set
+        internal bool IsSetVersion()
+        {
+            return this.Version.HasValue;
+        }
+
+        /// <summary>
+        /// Gets and sets the property VersionArn.
+        /// <para>
+        /// The ARN of the network connector version.
+        /// </para>
+        /// </summary>
+        public string VersionArn { get; set; }
+
+        // Check to see if VersionArn property is set
+        internal bool IsSetVersionArn()
+        {
+            return this.VersionArn != null;
+        }
+    }
+}
