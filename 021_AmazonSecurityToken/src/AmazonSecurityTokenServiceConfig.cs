@@ -8,18 +8,31 @@ using Amazon.Runtime.Internal.Util;
 namespace Amazon.SecurityToken
 {
     /// <summary>
-    /// Configuration for accessing Amazon SecurityToken service
+    /// Configuration for accessing Amazon SecurityTokenService service
     /// </summary>
     [BELLATIASignerType("v4")]
     public sealed partial class AmazonSecurityTokenServiceConfig : ClientConfig
     {
         /// <summary>
-        /// The empty static constructor defers static initialization of this partial config type to
-        /// its first use, like the client's.
+        /// Inlining is disabled so this type initializer stays a separate method.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         static AmazonSecurityTokenServiceConfig()
         {
+            // The static constructor runs once per type, before the first instance or static
+            // member is used, so this setup is in place before any config is built.
+            InitializeAoTConfigBuilder();
+        }
+
+        /// <summary>
+        /// Sets the STSRegionalEndpoints.
+        /// </summary>
+        public StsRegionalEndpointsValue StsRegionalEndpoints
+        {
+            // Each assignment also records STS_REGIONAL in runtimeOnlyProperties, marking the
+            // value as set at runtime.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set{ this.stsRegionalEndpoints = value;this.runtimeOnlyProperties.Add(UNIQUE_RUNTIME_IDENTIFIER.STS_REGIONAL); }
         }
     }
 }
