@@ -142,6 +142,19 @@ namespace Amazon.SecurityToken
         #region Overrides
 
         /// <summary>
+        /// One metadata instance is shared by every client.
+        /// </summary>
+        private static IServiceMetadata serviceMetadata = new AmazonSecurityTokenServiceMetadata();
+
+        /// <summary>
+        /// Capture metadata for the service.
+        /// </summary>
+        protected override IServiceMetadata ServiceMetadata
+        {
+            get { return serviceMetadata; }
+        }
+
+        /// <summary>
         /// Customizes the runtime pipeline.
         /// </summary>
         /// <param name="pipeline">Runtime pipeline for the current client.</param>

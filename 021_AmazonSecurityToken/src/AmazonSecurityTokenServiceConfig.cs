@@ -1,9 +1,11 @@
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Auth;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
+using Amazon.Util.Internal;
 
 namespace Amazon.SecurityToken
 {
@@ -33,6 +35,64 @@ namespace Amazon.SecurityToken
             // value as set at runtime.
             [MethodImpl(MethodImplOptions.NoInlining)]
             set{ this.stsRegionalEndpoints = value;this.runtimeOnlyProperties.Add(UNIQUE_RUNTIME_IDENTIFIER.STS_REGIONAL); }
+        }
+
+        /// <summary>
+        /// The value StsRegionalEndpoints was set to; Regional until then. The
+        /// AmazonSecurityTokenServicePreMarshallHandler reads it.
+        /// </summary>
+        internal StsRegionalEndpointsValue stsRegionalEndpoints;
+
+        /// <summary>
+        /// The settings given to this config in code, by their identifiers.
+        /// </summary>
+        private readonly HashSet<UNIQUE_RUNTIME_IDENTIFIER> runtimeOnlyProperties = new HashSet<UNIQUE_RUNTIME_IDENTIFIER>();
+
+        /// <summary>
+        /// Identifiers of the settings recorded in runtimeOnlyProperties.
+        /// </summary>
+        private enum UNIQUE_RUNTIME_IDENTIFIER
+        {
+            STS_REGIONAL
+        }
+
+        /// <summary>
+        /// Nothing to set up: the core builds configs in code only and has no configuration
+        /// builder, so this does nothing.
+        /// </summary>
+        private static void InitializeAoTConfigBuilder()
+        {
+        }
+
+        /// <summary>
+        /// Default Constructor. The service has no default-configuration sets, and no endpoint
+        /// provider: a client reaches the service at the config's ServiceURL.
+        /// </summary>
+        public AmazonSecurityTokenServiceConfig() : base(null)
+        {
+            base.ServiceId = "STS";
+        }
+
+        /// <summary>
+        /// Gets the ServiceVersion property. No file names STS's API version, and this part holds no
+        /// operation that would send it, so it is null.
+        /// </summary>
+        public override string ServiceVersion
+        {
+            get { return null; }
+        }
+
+        /// <summary>
+        /// Gets the value of UserAgent.
+        /// </summary>
+        public override string UserAgent { get; } = InternalSDKUtils.BuildUserAgentString("STS", "4.1.0.0");
+
+        /// <summary>
+        /// Gets the value of RegionEndpointServiceName.
+        /// </summary>
+        public override string RegionEndpointServiceName
+        {
+            get { return "sts"; }
         }
     }
 }

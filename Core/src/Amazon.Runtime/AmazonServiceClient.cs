@@ -64,6 +64,9 @@ namespace Amazon.Runtime
         /// <summary>The credentials requests are signed with.</summary>
         protected BELLATIACredentials Credentials { get; }
 
+        /// <summary>The handlers the client's calls go through.</summary>
+        internal RuntimePipeline Pipeline => _pipeline;
+
         /// <summary>What the client knows of its service.</summary>
         protected abstract IServiceMetadata ServiceMetadata { get; }
 
@@ -85,7 +88,7 @@ namespace Amazon.Runtime
         /// <summary>
         /// Makes a call.
         /// </summary>
-        protected Task<TResponse> InvokeAsync<TResponse>(AmazonWebServiceRequest request, InvokeOptions options, CancellationToken cancellationToken) where TResponse : AmazonWebServiceResponse
+        protected internal Task<TResponse> InvokeAsync<TResponse>(AmazonWebServiceRequest request, InvokeOptions options, CancellationToken cancellationToken) where TResponse : AmazonWebServiceResponse
         {
             return Run<TResponse>(request, options, true, cancellationToken);
         }
