@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using Amazon.Runtime.Logging;
 using log4net;
+using log4net.Util;
 
 namespace Amazon.Extensions.Logging.Log4NetAdaptor
 {
@@ -48,22 +50,22 @@ namespace Amazon.Extensions.Logging.Log4NetAdaptor
                 case SdkLogLevel.Debug:
                 // Trace goes to Debug here, matching IsEnabled.
                 case SdkLogLevel.Trace:
-                    this._logger.DebugFormat(message, parameters);
+                    this._logger.Debug(new SystemStringFormat(CultureInfo.InvariantCulture, message, parameters), ex);
                     break;
                 case SdkLogLevel.Info:
-                    this._logger.InfoFormat(message, parameters);
+                    this._logger.Info(new SystemStringFormat(CultureInfo.InvariantCulture, message, parameters), ex);
                     break;
                 case SdkLogLevel.Warn:
-                    this._logger.WarnFormat(message, parameters);
+                    this._logger.Warn(new SystemStringFormat(CultureInfo.InvariantCulture, message, parameters), ex);
                     break;
                 case SdkLogLevel.Error:
-                    this._logger.ErrorFormat(message, parameters);
+                    this._logger.Error(new SystemStringFormat(CultureInfo.InvariantCulture, message, parameters), ex);
                     break;
                 case SdkLogLevel.Fatal:
-                    this._logger.FatalFormat(message, parameters);
+                    this._logger.Fatal(new SystemStringFormat(CultureInfo.InvariantCulture, message, parameters), ex);
                     break;
                 default:
-                    this._logger.InfoFormat(message, parameters);
+                    this._logger.Info(new SystemStringFormat(CultureInfo.InvariantCulture, message, parameters), ex);
                     break;
             }
         }
