@@ -49,6 +49,7 @@ namespace SYTERIO.Tests
         }
     }
 
+    [Collection("Environment")]
     public class SecurityTokenTests
     {
         [Fact]

@@ -12,6 +12,7 @@ using Amazon.Runtime.Internal.Util;
 using Amazon.Util.Internal;
 using Amazon.AccountAccess;
 using Amazon.AccountAccess.Endpoints;
+using Amazon.AccountAccess.Model;
 using Amazon.Util;
 
 namespace Amazon.AccountAccess.Internal

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.AccountAccess.Model
+{
+    /// <summary>
+    /// An entitlement of the account.
+    /// </summary>
+    public partial class EntitlementsListMember
+    {
+    }
+}
