@@ -1,0 +1,66 @@
+using System;
+using System.Net;
+
+using Amazon.ConnectScheduling.Model;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+using Amazon.Runtime.Internal.Transform;
+using Amazon.Runtime.Internal.Util;
+
+namespace Amazon.ConnectScheduling.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// Response Unmarshaller for GetTimeOff operation
+    /// </summary>
+    public class GetTimeOffResponseUnmarshaller : JsonResponseUnmarshaller
+    {
+        /// <summary>
+        /// Unmarshaller the response from the service to the response class.
+        /// </summary>
+        /// <param name="context"></param>
+        /// <returns></returns>
+        public override AmazonWebServiceResponse Unmarshall(JsonUnmarshallerContext context)
+        {
+            // The response has no members, so the body is not read.
+            return new GetTimeOffResponse();
+        }
+
+        /// <summary>
+        /// Unmarshaller error response to exception.
+        /// </summary>
+        /// <param name="context"></param>
+        /// <param name="innerException"></param>
+        /// <param name="statusCode"></param>
+        /// <returns></returns>
+        public override AmazonServiceException UnmarshallException(JsonUnmarshallerContext context, Exception innerException, HttpStatusCode statusCode)
+        {
+            var reader = new StreamingUtf8JsonReader(context.Stream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
+
+            ErrorResponse errorResponse = JsonErrorResponseUnmarshaller.GetInstance().Unmarshall(context, ref reader);
+            errorResponse.InnerException = innerException;
+            errorResponse.StatusCode = statusCode;
+
+            // The service names no error of its own, so every code becomes its base exception.
+            return new AmazonConnectSchedulingException(errorResponse.Message, errorResponse.InnerException,
+                errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
+        }
+
+        private static GetTimeOffResponseUnmarshaller _instance = new GetTimeOffResponseUnmarshaller();
+
+        internal static GetTimeOffResponseUnmarshaller GetInstance()
+        {
+            return _instance;
+        }
+
+        /// <summary>
+        /// Gets the singleton.
+        /// </summary>
+        public static GetTimeOffResponseUnmarshaller Instance
+        {
+            get
+            {
+                return _instance;
+            }
+        }
+    }
+}
