@@ -28,7 +28,7 @@ namespace ServiceStandIn
     public sealed class StandIn : IDisposable
     {
         private readonly HttpListener _listener = new HttpListener();
-        private readonly ConcurrentQueue<(int Status, string ContentType, byte[] Body)> _responses = new ConcurrentQueue<(int, string, byte[])>();
+        private readonly ConcurrentQueue<(int Status, string ContentType, byte[] Body, IDictionary<string, string> Headers)> _responses = new ConcurrentQueue<(int, string, byte[], IDictionary<string, string>)>();
         private readonly List<ReceivedRequest> _requests = new List<ReceivedRequest>();
         private readonly TextWriter _log;
 
@@ -59,11 +59,11 @@ namespace ServiceStandIn
             get { lock (_requests) return _requests.ToList(); }
         }
 
-        /// <summary>Hands the stand-in the next response to give.</summary>
-        public void Enqueue(int status, string contentType, string body) => Enqueue(status, contentType, Encoding.UTF8.GetBytes(body ?? ""));
+        /// <summary>Hands the stand-in the next response to give, with any extra headers.</summary>
+        public void Enqueue(int status, string contentType, string body, IDictionary<string, string> headers = null) => Enqueue(status, contentType, Encoding.UTF8.GetBytes(body ?? ""), headers);
 
-        /// <summary>Hands the stand-in the next response to give.</summary>
-        public void Enqueue(int status, string contentType, byte[] body) => _responses.Enqueue((status, contentType, body));
+        /// <summary>Hands the stand-in the next response to give, with any extra headers.</summary>
+        public void Enqueue(int status, string contentType, byte[] body, IDictionary<string, string> headers = null) => _responses.Enqueue((status, contentType, body, headers));
 
         private async Task ServeAsync()
         {
@@ -86,9 +86,11 @@ namespace ServiceStandIn
                 Print(received);
 
                 if (!_responses.TryDequeue(out var response))
-                    response = (500, "text/plain", Encoding.UTF8.GetBytes("The stand-in has no response left to give."));
+                    response = (500, "text/plain", Encoding.UTF8.GetBytes("The stand-in has no response left to give."), null);
                 context.Response.StatusCode = response.Status;
                 context.Response.ContentType = response.ContentType;
+                foreach (var header in response.Headers ?? new Dictionary<string, string>())
+                    context.Response.Headers[header.Key] = header.Value;
                 context.Response.ContentLength64 = response.Body.Length;
                 context.Response.OutputStream.Write(response.Body, 0, response.Body.Length);
                 context.Response.Close();

@@ -1,0 +1,55 @@
+using Amazon.Runtime.Endpoints;
+
+namespace Amazon.SageMakerInferenceRouterRuntime.Endpoints
+{
+    /// <summary>
+    /// This contains the endpoint parameters used to resolve endpoints.
+    /// </summary>
+    public class SageMakerInferenceRouterRuntimeEndpointParameters : EndpointParameters
+    {
+        /// <summary>
+        /// Constructs new parameters with builtin values.
+        /// </summary>
+        public SageMakerInferenceRouterRuntimeEndpointParameters() : base()
+        {
+            this.UseDualStack = false;
+            this.UseFIPS = false;
+        }
+
+        /// <summary>
+        /// BELLATIA Region
+        /// </summary>
+        public string Region
+        {
+            get => (string)this["Region"];
+            set => this["Region"] = value;
+        }
+
+        /// <summary>
+        /// When true, use the dual-stack endpoint. If the configured endpoint does not support dual-stack, dispatching the request MAY return an error.
+        /// </summary>
+        public bool? UseDualStack
+        {
+            get => (bool?)this["UseDualStack"];
+            set => this["UseDualStack"] = value;
+        }
+
+        /// <summary>
+        /// When true, send this request to the FIPS-compliant regional endpoint. If the configured endpoint does not have a FIPS compliant endpoint, dispatching the request will return an error.
+        /// </summary>
+        public bool? UseFIPS
+        {
+            get => (bool?)this["UseFIPS"];
+            set => this["UseFIPS"] = value;
+        }
+
+        /// <summary>
+        /// Override the endpoint used to send this request
+        /// </summary>
+        public string Endpoint
+        {
+            get => (string)this["Endpoint"];
+            set => this["Endpoint"] = value;
+        }
+    }
+}
