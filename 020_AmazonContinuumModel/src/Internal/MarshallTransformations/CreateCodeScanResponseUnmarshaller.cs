@@ -10,7 +10,6 @@ using Amazon.Runtime;
 using Amazon.Runtime.Documents;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
-using ThirdParty.Json.LitJson;
 using Amazon.Runtime.Internal.Util;
 using Amazon.Runtime.Documents.Internal.Transform;
 

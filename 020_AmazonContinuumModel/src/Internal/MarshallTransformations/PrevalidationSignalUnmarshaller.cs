@@ -6,7 +6,6 @@ using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
 using Amazon.Runtime.Internal.Auth;
-using ThirdParty.Json.LitJson;
 using Amazon.Continuum.Model;
 using Amazon.Continuum.Model.Internal.MarshallTransformations;
 using Amazon.Continuum.Internal;

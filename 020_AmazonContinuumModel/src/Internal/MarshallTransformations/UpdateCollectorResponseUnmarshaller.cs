@@ -11,7 +11,6 @@ using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
 
-using ThirdParty.Json.LitJson;
 
 namespace Amazon.Continuum.Model.Internal.MarshallTransformations
 {

@@ -1,0 +1,43 @@
+using Amazon.Runtime;
+
+namespace Amazon.Continuum
+{
+    /// <summary>
+    /// The dimension a prevalidation signal speaks to. No file names its values, so it has no static values.
+    /// </summary>
+    public class SignalDimension : ConstantClass
+    {
+        /// <summary>
+        /// This constant constructor does not need to be called if the constant
+        /// you are attempting to use is already defined as a static instance of
+        /// this class.
+        /// This constructor should be used to construct constants that are not
+        /// defined as statics, for instance if attempting to use a feature that is
+        /// newer than the current version of the SDK.
+        /// </summary>
+        public SignalDimension(string value)
+            : base(value)
+        {
+        }
+
+        /// <summary>
+        /// Finds the constant for the unique value.
+        /// </summary>
+        /// <param name="value">The unique value for the constant</param>
+        /// <returns>The constant for the unique value</returns>
+        public static SignalDimension FindValue(string value)
+        {
+            return FindValue<SignalDimension>(value);
+        }
+
+        /// <summary>
+        /// Utility method to convert strings to the constant class.
+        /// </summary>
+        /// <param name="value">The string value to convert to the constant class.</param>
+        /// <returns></returns>
+        public static implicit operator SignalDimension(string value)
+        {
+            return FindValue(value);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.Continuum.Model
+{
+    /// <summary>
+    /// A collector associated with an environment. No file names its members, so it has none.
+    /// </summary>
+    public partial class AssociatedCollector
+    {
+    }
+}

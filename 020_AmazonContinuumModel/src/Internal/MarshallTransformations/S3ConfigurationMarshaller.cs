@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Text.Json;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+using Amazon.Runtime.Internal.Transform;
+using Amazon.Runtime.Internal.Util;
+using Amazon.Continuum.Model;
+
+namespace Amazon.Continuum.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// S3Configuration Marshaller
+    /// </summary>
+    public class S3ConfigurationMarshaller : IRequestMarshaller<S3Configuration, JsonMarshallerContext>
+    {
+        /// <summary>
+        /// Marshaller the request object to the HTTP request.
+        /// </summary>
+        /// <param name="requestObject"></param>
+        /// <param name="context"></param>
+        public void Marshall(S3Configuration requestObject, JsonMarshallerContext context)
+        {
+            if(requestObject == null)
+                return;
+
+        }
+
+        /// <summary>
+        /// Singleton Marshaller.
+        /// </summary>
+        public readonly static S3ConfigurationMarshaller Instance = new S3ConfigurationMarshaller();
+    }
+}

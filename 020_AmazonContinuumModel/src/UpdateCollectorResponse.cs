@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.Continuum.Model
+{
+    /// <summary>
+    /// This is the response object from the UpdateCollector operation.
+    /// </summary>
+    public partial class UpdateCollectorResponse : AmazonWebServiceResponse
+    {
+        /// <summary>
+        /// Gets and sets the property CollectorArn.
+        /// <para>
+        /// The ARN of the collector.
+        /// </para>
+        /// </summary>
+        public string CollectorArn { get; set; }
+
+        // Check to see if CollectorArn property is set
+        internal bool IsSetCollectorArn()
+        {
+            return this.CollectorArn != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property CollectorId.
+        /// <para>
+        /// The unique identifier of the collector.
+        /// </para>
+        /// </summary>
+        public string CollectorId { get; set; }
+
+        // Check to see if CollectorId property is set
+        internal bool IsSetCollectorId()
+        {
+            return this.CollectorId != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property ConfigRecorderArn.
+        /// <para>
+        /// The ARN of the collector's configuration recorder.
+        /// </para>
+        /// </summary>
+        public string ConfigRecorderArn { get; set; }
+
+        // Check to see if ConfigRecorderArn property is set
+        internal bool IsSetConfigRecorderArn()
+        {
+            return this.ConfigRecorderArn != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property CreatedAt.
+        /// <para>
+        /// When the collector was created.
+        /// </para>
+        /// </summary>
+        public DateTime? CreatedAt { get; set; }
+
+        // Check to see if CreatedAt property is set
+        internal bool IsSetCreatedAt()
+        {
+            return this.CreatedAt.HasValue;
+        }
+
+        /// <summary>
+        /// Gets and sets the property KubernetesClusterRoleArn.
+        /// <para>
+        /// The ARN of the Kubernetes cluster role (read from k8ClusterRole).
+        /// </para>
+        /// </summary>
+        public string KubernetesClusterRoleArn { get; set; }
+
+        // Check to see if KubernetesClusterRoleArn property is set
+        internal bool IsSetKubernetesClusterRoleArn()
+        {
+            return this.KubernetesClusterRoleArn != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Status.
+        /// <para>
+        /// The status of the collector.
+        /// </para>
+        /// </summary>
+        public CollectorStatus Status { get; set; }
+
+        // Check to see if Status property is set
+        internal bool IsSetStatus()
+        {
+            return this.Status != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property Type.
+        /// <para>
+        /// The type of the collector.
+        /// </para>
+        /// </summary>
+        public CollectorType Type { get; set; }
+
+        // Check to see if Type property is set
+        internal bool IsSetType()
+        {
+            return this.Type != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property UpdatedAt.
+        /// <para>
+        /// When the collector was last updated.
+        /// </para>
+        /// </summary>
+        public DateTime? UpdatedAt { get; set; }
+
+        // Check to see if UpdatedAt property is set
+        internal bool IsSetUpdatedAt()
+        {
+            return this.UpdatedAt.HasValue;
+        }
+    }
+}
