@@ -55,7 +55,7 @@ namespace Amazon.OpenSearchMemory.Model.Internal.MarshallTransformations
             // the original stream.
             using(var ms = new MemoryStream(context.GetResponseBodyBytes()))
             {
-                using(var errorResponseContext = new JsonUnmarshallerContext(ms, isException: false, context.ResponseData))
+                using(var errorResponseContext = new JsonUnmarshallerContext(ms, false, context.ResponseData, isException: false))
                 {
             // The second reader starts at the beginning of the copied body so the typed
             // unmarshaller can read service-specific fields.

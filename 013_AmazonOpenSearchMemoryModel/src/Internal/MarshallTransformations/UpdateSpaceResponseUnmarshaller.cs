@@ -74,7 +74,7 @@ namespace Amazon.OpenSearchMemory.Model.Internal.MarshallTransformations
             // bytes are used to parse again.
             using(var ms = new MemoryStream(context.GetResponseBodyBytes()))
             {
-                using(var errorResponseContext = new JsonUnmarshallerContext(ms, isException: false, context.ResponseData))
+                using(var errorResponseContext = new JsonUnmarshallerContext(ms, false, context.ResponseData, isException: false))
                 {
             var errorreader = new StreamingUtf8JsonReader(ms, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
                     if (string.Equals(errorResponse.Code, "AccessDeniedException"))

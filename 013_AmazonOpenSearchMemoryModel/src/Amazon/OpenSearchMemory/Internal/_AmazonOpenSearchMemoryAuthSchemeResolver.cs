@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Auth;
-using Amazon.Runtime.Credentials.Internal;
 
 namespace Amazon.OpenSearchMemory.Internal
 {

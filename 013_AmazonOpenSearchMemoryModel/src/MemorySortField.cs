@@ -1,0 +1,48 @@
+using Amazon.Runtime;
+
+namespace Amazon.OpenSearchMemory.Model
+{
+    /// <summary>
+    /// Constants used for properties of type MemorySortField.
+    /// </summary>
+    public class MemorySortField : ConstantClass
+    {
+        /// <summary>
+        /// Constant EVENT_TIMESTAMP for MemorySortField
+        /// </summary>
+        public static readonly MemorySortField EVENT_TIMESTAMP = new MemorySortField("EVENT_TIMESTAMP");
+
+        /// <summary>
+        /// This constant constructor does not need to be called if the constant
+        /// you are attempting to use is already defined as a static instance of
+        /// this class.
+        /// This constructor should be used to construct constants that are not
+        /// defined as statics, for instance if attempting to use a feature that is
+        /// newer than the current version of the SDK.
+        /// </summary>
+        public MemorySortField(string value)
+            : base(value)
+        {
+        }
+
+        /// <summary>
+        /// Finds the constant for the unique value.
+        /// </summary>
+        /// <param name="value">The unique value for the constant</param>
+        /// <returns>The constant for the unique value</returns>
+        public static MemorySortField FindValue(string value)
+        {
+            return FindValue<MemorySortField>(value);
+        }
+
+        /// <summary>
+        /// Utility method to convert strings to the constant class.
+        /// </summary>
+        /// <param name="value">The string value to convert to the constant class.</param>
+        /// <returns></returns>
+        public static implicit operator MemorySortField(string value)
+        {
+            return FindValue(value);
+        }
+    }
+}

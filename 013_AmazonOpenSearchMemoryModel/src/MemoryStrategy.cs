@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.OpenSearchMemory.Model
+{
+    /// <summary>
+    /// A memory strategy of a space. No file names its members, so it has none.
+    /// </summary>
+    public class MemoryStrategy
+    {
+    }
+}
