@@ -7,7 +7,6 @@ namespace Amazon.AgentDiscovery.Model
     /// </summary>
     public class ProvenanceRelation : ConstantClass
     {
-
         /// <summary>
         /// This constant constructor does not need to be called if the constant
         /// you are attempting to use is already defined as a static instance of

@@ -7,7 +7,6 @@ namespace Amazon.OpenSearchMemory.Model
     /// </summary>
     public class MemoryType : ConstantClass
     {
-
         /// <summary>
         /// This constant constructor does not need to be called if the constant
         /// you are attempting to use is already defined as a static instance of
