@@ -3,7 +3,6 @@ using System.Text.Encodings.Web;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using Amazon.Runtime.Telemetry;
 using Amazon.Extensions.CborProtocol;
 using Amazon.Extensions.CborProtocol.Internal;
 using Amazon.Extensions.CborProtocol.Internal.Transform;
@@ -32,7 +31,7 @@ namespace Amazon.EventBridgeV2.Model.Internal.MarshallTransformations
                 context.Writer.WriteTextString("Data");
                 // Data goes out as a CBOR byte string rather than text, so its bytes are sent as
                 // they are.
-                context.Writer.WriteByteString(requestObject.Data);
+                context.Writer.WriteByteString(requestObject.Data.ToArray());
             }
 
             if(requestObject.IsSetMetadata())

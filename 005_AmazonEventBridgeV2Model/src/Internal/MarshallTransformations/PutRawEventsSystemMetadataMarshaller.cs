@@ -3,7 +3,6 @@ using System.Text.Encodings.Web;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using Amazon.Runtime.Telemetry;
 using Amazon.Extensions.CborProtocol;
 using Amazon.Extensions.CborProtocol.Internal;
 using Amazon.Extensions.CborProtocol.Internal.Transform;

@@ -9,13 +9,10 @@ using Amazon.CloudWatchOmni.Model.Internal.MarshallTransformations;
 using Amazon.CloudWatchOmni.Model;
 using Amazon.Extensions.CborProtocol;
 using Amazon.Extensions.CborProtocol.Internal;
-using Amazon.Extensions.CborProtocol.Internal.Rpcv2;
 using Amazon.Extensions.CborProtocol.Internal.Transform;
 using System.Formats.Cbor;
 using System.Security.Cryptography;
-using ThirdParty.RuntimeBackports;
 using Amazon.Util;
-using Amazon.Extensions.CborProtocol.Internal.Auth;
 
 namespace Amazon.CloudWatchOmni.Model.Internal.MarshallTransformations
 {

@@ -2,12 +2,10 @@ using System;
 using System.Net;
 
 using Amazon.CloudWatchOmni.Model;
-using ThirdParty.RuntimeBackports;
 using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
-using Amazon.Extensions.CborProtocol.Internal.Rpcv2;
 using Amazon.Extensions.CborProtocol.Internal.Transform;
 using System.Formats.Cbor;
 using System.IO;

@@ -1,0 +1,9 @@
+namespace Amazon.EventBridgeV2.Model
+{
+    /// <summary>
+    /// The configuration of a BELLATIA service events source. Its members are unknown: no file names any.
+    /// </summary>
+    public class BellatiaServiceEventsSourceConfiguration
+    {
+    }
+}

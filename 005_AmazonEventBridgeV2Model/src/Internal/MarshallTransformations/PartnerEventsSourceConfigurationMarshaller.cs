@@ -1,0 +1,24 @@
+using Amazon.Runtime.Internal.Transform;
+using Amazon.Extensions.CborProtocol.Internal.Transform;
+
+namespace Amazon.EventBridgeV2.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// PartnerEventsSourceConfiguration Marshaller
+    /// </summary>
+    public class PartnerEventsSourceConfigurationMarshaller : IRequestMarshaller<PartnerEventsSourceConfiguration, CborMarshallerContext>
+    {
+        /// <summary>
+        /// Writes the object's set fields into a map the caller opens and closes.
+        /// No member of it is known, so it writes none.
+        /// </summary>
+        public void Marshall(PartnerEventsSourceConfiguration requestObject, CborMarshallerContext context)
+        {
+        }
+
+        /// <summary>
+        /// Singleton Marshaller.
+        /// </summary>
+        public static readonly PartnerEventsSourceConfigurationMarshaller Instance = new PartnerEventsSourceConfigurationMarshaller();
+    }
+}

@@ -1,0 +1,24 @@
+using Amazon.Runtime.Internal.Transform;
+using Amazon.Extensions.CborProtocol.Internal.Transform;
+
+namespace Amazon.EventBridgeV2.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// PutEventsRequestEntry Marshaller
+    /// </summary>
+    public class PutEventsRequestEntryMarshaller : IRequestMarshaller<PutEventsRequestEntry, CborMarshallerContext>
+    {
+        /// <summary>
+        /// Writes the object's set fields into a map the caller opens and closes.
+        /// No member of it is known, so it writes none.
+        /// </summary>
+        public void Marshall(PutEventsRequestEntry requestObject, CborMarshallerContext context)
+        {
+        }
+
+        /// <summary>
+        /// Singleton Marshaller.
+        /// </summary>
+        public static readonly PutEventsRequestEntryMarshaller Instance = new PutEventsRequestEntryMarshaller();
+    }
+}

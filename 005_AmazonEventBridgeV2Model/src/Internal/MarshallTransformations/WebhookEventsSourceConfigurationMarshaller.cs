@@ -1,0 +1,24 @@
+using Amazon.Runtime.Internal.Transform;
+using Amazon.Extensions.CborProtocol.Internal.Transform;
+
+namespace Amazon.EventBridgeV2.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// WebhookEventsSourceConfiguration Marshaller
+    /// </summary>
+    public class WebhookEventsSourceConfigurationMarshaller : IRequestMarshaller<WebhookEventsSourceConfiguration, CborMarshallerContext>
+    {
+        /// <summary>
+        /// Writes the object's set fields into a map the caller opens and closes.
+        /// No member of it is known, so it writes none.
+        /// </summary>
+        public void Marshall(WebhookEventsSourceConfiguration requestObject, CborMarshallerContext context)
+        {
+        }
+
+        /// <summary>
+        /// Singleton Marshaller.
+        /// </summary>
+        public static readonly WebhookEventsSourceConfigurationMarshaller Instance = new WebhookEventsSourceConfigurationMarshaller();
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.CloudWatchOmni.Model
+{
+    /// <summary>
+    /// Container for the response returned by the DeleteDomainForOrganization operation, which has no output fields.
+    /// </summary>
+    public partial class DeleteDomainForOrganizationResponse : AmazonWebServiceResponse
+    {
+    }
+}

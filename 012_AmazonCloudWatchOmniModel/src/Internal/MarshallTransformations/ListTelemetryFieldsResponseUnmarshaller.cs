@@ -1,0 +1,81 @@
+using System;
+using System.Formats.Cbor;
+using System.Net;
+
+using Amazon.Runtime;
+using Amazon.Extensions.CborProtocol.Internal.Transform;
+
+namespace Amazon.CloudWatchOmni.Model.Internal.MarshallTransformations
+{
+    /// <summary>
+    /// Response Unmarshaller for ListTelemetryFields operation
+    /// </summary>
+    public class ListTelemetryFieldsResponseUnmarshaller : CborResponseUnmarshaller
+    {
+        /// <summary>
+        /// Unmarshaller the response from the service to the response class.
+        /// </summary>
+        public override AmazonWebServiceResponse Unmarshall(CborUnmarshallerContext context)
+        {
+            ListTelemetryFieldsResponse response = new ListTelemetryFieldsResponse();
+            var reader = context.Reader;
+
+            context.AddPathSegment("ListTelemetryFields");
+            reader.ReadStartMap();
+            while (reader.PeekState() != CborReaderState.EndMap)
+            {
+                switch (reader.ReadTextString())
+                {
+                    case "fields":
+                        context.AddPathSegment("fields");
+                        response.Fields = new CborListUnmarshaller<Field, FieldUnmarshaller>(FieldUnmarshaller.Instance).Unmarshall(context);
+                        context.PopPathSegment();
+                        break;
+                    case "nextToken":
+                        context.AddPathSegment("nextToken");
+                        response.NextToken = CborStringUnmarshaller.Instance.Unmarshall(context);
+                        context.PopPathSegment();
+                        break;
+                    default:
+                        reader.SkipValue();
+                        break;
+                }
+            }
+            reader.ReadEndMap();
+            context.PopPathSegment();
+
+            return response;
+        }
+
+        /// <summary>
+        /// Unmarshaller error response to exception. No file names this operation's errors, so
+        /// every code becomes the service's base exception.
+        /// </summary>
+        public override AmazonServiceException UnmarshallException(CborUnmarshallerContext context, Exception innerException, HttpStatusCode statusCode)
+        {
+            var errorResponse = CborErrorResponseUnmarshaller.GetInstance().Unmarshall(context);
+            errorResponse.InnerException = innerException;
+            errorResponse.StatusCode = statusCode;
+            return new AmazonCloudWatchOmniException(errorResponse.Message, errorResponse.InnerException,
+                errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
+        }
+
+        internal static ListTelemetryFieldsResponseUnmarshaller GetInstance()
+        {
+            return _instance;
+        }
+
+        /// <summary>
+        /// Gets the singleton.
+        /// </summary>
+        public static ListTelemetryFieldsResponseUnmarshaller Instance
+        {
+            get
+            {
+                return _instance;
+            }
+        }
+
+        private static ListTelemetryFieldsResponseUnmarshaller _instance = new ListTelemetryFieldsResponseUnmarshaller();
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using Amazon.Runtime;
+using Amazon.Runtime.Internal;
+
+namespace Amazon.CloudWatchOmni.Model
+{
+    /// <summary>
+    /// Container for the parameters to the ListTelemetryFields operation. Its only member known is the
+    /// token its paginator sends.
+    /// </summary>
+    public partial class ListTelemetryFieldsRequest : AmazonCloudWatchOmniRequest
+    {
+        /// <summary>
+        /// Gets and sets the property NextToken.
+        /// <para>
+        /// A token to specify where to start paginating: the NextToken of the previous response.
+        /// </para>
+        /// </summary>
+        public string NextToken { get; set; }
+
+        // Check to see if NextToken property is set
+        internal bool IsSetNextToken()
+        {
+            return this.NextToken != null;
+        }
+    }
+}

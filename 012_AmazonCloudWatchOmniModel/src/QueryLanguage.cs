@@ -1,0 +1,52 @@
+using Amazon.Runtime;
+
+namespace Amazon.CloudWatchOmni
+{
+    /// <summary>
+    /// Constants used for properties of type QueryLanguage: the language of a query. Its values are those that doc comments name.
+    /// </summary>
+    public class QueryLanguage : ConstantClass
+    {
+        /// <summary>
+        /// Constant PPL for QueryLanguage
+        /// </summary>
+        public static readonly QueryLanguage PPL = new QueryLanguage("PPL");
+        /// <summary>
+        /// Constant SQL for QueryLanguage
+        /// </summary>
+        public static readonly QueryLanguage SQL = new QueryLanguage("SQL");
+
+        /// <summary>
+        /// This constant constructor does not need to be called if the constant
+        /// you are attempting to use is already defined as a static instance of
+        /// this class.
+        /// This constructor should be used to construct constants that are not
+        /// defined as statics, for instance if attempting to use a feature that is
+        /// newer than the current version of the SDK.
+        /// </summary>
+        public QueryLanguage(string value)
+            : base(value)
+        {
+        }
+
+        /// <summary>
+        /// Finds the constant for the unique value.
+        /// </summary>
+        /// <param name="value">The unique value for the constant</param>
+        /// <returns>The constant for the unique value</returns>
+        public static QueryLanguage FindValue(string value)
+        {
+            return FindValue<QueryLanguage>(value);
+        }
+
+        /// <summary>
+        /// Utility method to convert strings to the constant class.
+        /// </summary>
+        /// <param name="value">The string value to convert to the constant class.</param>
+        /// <returns></returns>
+        public static implicit operator QueryLanguage(string value)
+        {
+            return FindValue(value);
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using Amazon.Runtime;
+
+namespace Amazon.CloudWatchOmni
+{
+    /// <summary>
+    /// Constants used for properties of type RowScopeOperator: the comparison operator of a row scope. Its values are those that doc comments name.
+    /// </summary>
+    public class RowScopeOperator : ConstantClass
+    {
+        /// <summary>
+        /// Constant StringEquals for RowScopeOperator
+        /// </summary>
+        public static readonly RowScopeOperator StringEquals = new RowScopeOperator("StringEquals");
+
+        /// <summary>
+        /// This constant constructor does not need to be called if the constant
+        /// you are attempting to use is already defined as a static instance of
+        /// this class.
+        /// This constructor should be used to construct constants that are not
+        /// defined as statics, for instance if attempting to use a feature that is
+        /// newer than the current version of the SDK.
+        /// </summary>
+        public RowScopeOperator(string value)
+            : base(value)
+        {
+        }
+
+        /// <summary>
+        /// Finds the constant for the unique value.
+        /// </summary>
+        /// <param name="value">The unique value for the constant</param>
+        /// <returns>The constant for the unique value</returns>
+        public static RowScopeOperator FindValue(string value)
+        {
+            return FindValue<RowScopeOperator>(value);
+        }
+
+        /// <summary>
+        /// Utility method to convert strings to the constant class.
+        /// </summary>
+        /// <param name="value">The string value to convert to the constant class.</param>
+        /// <returns></returns>
+        public static implicit operator RowScopeOperator(string value)
+        {
+            return FindValue(value);
+        }
+    }
+}
