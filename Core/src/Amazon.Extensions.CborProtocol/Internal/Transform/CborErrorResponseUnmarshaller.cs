@@ -1,8 +1,7 @@
 using System;
 using System.Formats.Cbor;
-using System.Net;
-using Amazon.Runtime;
 using Amazon.Runtime.Internal;
+using Amazon.Runtime.Internal.Transform;
 
 namespace Amazon.Extensions.CborProtocol.Internal.Transform
 {
@@ -13,12 +12,6 @@ namespace Amazon.Extensions.CborProtocol.Internal.Transform
     /// </summary>
     public class CborErrorResponseUnmarshaller
     {
-        /// <summary>The header that may carry the error code, as "Code:detail".</summary>
-        public const string ErrorTypeHeader = "x-amzn-ErrorType";
-
-        /// <summary>The header that carries the request id.</summary>
-        public const string RequestIdHeader = "x-amzn-RequestId";
-
         private static readonly CborErrorResponseUnmarshaller instance = new CborErrorResponseUnmarshaller();
 
         /// <summary>Gets the singleton.</summary>
@@ -64,23 +57,9 @@ namespace Amazon.Extensions.CborProtocol.Internal.Transform
                 // A body that is not a CBOR map of the expected kinds leaves the code to the headers.
             }
 
-            var data = context.ResponseData;
-            string code = null;
-            string header = data != null && data.IsHeaderPresent(ErrorTypeHeader) ? data.GetHeaderValue(ErrorTypeHeader) : null;
-            if (!string.IsNullOrEmpty(type))
-                code = type.Substring(type.LastIndexOf('#') + 1);
-            else if (!string.IsNullOrEmpty(header))
-                code = header.Split(':')[0];
-
-            var status = data != null ? (int)data.StatusCode : 0;
-            return new ErrorResponse
-            {
-                Code = code,
-                Message = message,
-                RequestId = data != null && data.IsHeaderPresent(RequestIdHeader) ? data.GetHeaderValue(RequestIdHeader) : null,
-                Type = status >= 500 ? ErrorType.Receiver : status >= 400 ? ErrorType.Sender : ErrorType.Unknown,
-                StatusCode = (HttpStatusCode)status
-            };
+            string code = !string.IsNullOrEmpty(type) ? type.Substring(type.LastIndexOf('#') + 1)
+                : JsonErrorResponseUnmarshaller.HeaderCode(context.ResponseData);
+            return JsonErrorResponseUnmarshaller.FromAnswer(code, message, context.ResponseData);
         }
     }
 }

@@ -53,12 +53,29 @@ namespace Amazon.Runtime.Internal.Transform
             }
 
             var data = context.ResponseData;
-            string header = data != null && data.IsHeaderPresent(ErrorTypeHeader) ? data.GetHeaderValue(ErrorTypeHeader) : null;
+            string header = HeaderCode(data);
             if (!string.IsNullOrEmpty(header))
-                code = header.Split(':')[0];
+                code = header;
             else if (!string.IsNullOrEmpty(type))
                 code = type.Substring(type.LastIndexOf('#') + 1);
+            return FromAnswer(code, message, data);
+        }
 
+        /// <summary>
+        /// The code the error-type header gives (the part before any ':'), or null.
+        /// </summary>
+        internal static string HeaderCode(IWebResponseData data)
+        {
+            string header = data != null && data.IsHeaderPresent(ErrorTypeHeader) ? data.GetHeaderValue(ErrorTypeHeader) : null;
+            return string.IsNullOrEmpty(header) ? null : header.Split(':')[0];
+        }
+
+        /// <summary>
+        /// The error with its code and message, the request id header, and the status and the side
+        /// it blames (5xx the service, 4xx the caller).
+        /// </summary>
+        internal static ErrorResponse FromAnswer(string code, string message, IWebResponseData data)
+        {
             var status = data != null ? (int)data.StatusCode : 0;
             return new ErrorResponse
             {
