@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// IpsRuleGroupEntry. Its members are unknown: no file names any.
+    /// IpsRuleGroupEntry.
     /// </summary>
     public partial class IpsRuleGroupEntry
     {

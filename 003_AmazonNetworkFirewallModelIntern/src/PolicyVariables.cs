@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// PolicyVariables. Its members are unknown: no file names any.
+    /// PolicyVariables.
     /// </summary>
     public partial class PolicyVariables
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// ReferenceSets. Its members are unknown: no file names any.
+    /// ReferenceSets.
     /// </summary>
     public partial class ReferenceSets
     {

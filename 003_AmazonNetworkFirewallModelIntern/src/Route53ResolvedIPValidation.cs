@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// Route53ResolvedIPValidation. Its members are unknown: no file names any.
+    /// Route53ResolvedIPValidation.
     /// </summary>
     public partial class Route53ResolvedIPValidation
     {

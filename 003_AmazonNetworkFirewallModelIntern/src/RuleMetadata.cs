@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// RuleMetadata. Its members are unknown: no file names any.
+    /// RuleMetadata.
     /// </summary>
     public partial class RuleMetadata
     {

@@ -16,7 +16,7 @@ namespace Amazon.NetworkFirewall.Model.Internal.MarshallTransformations
 
         /// <summary>
         /// Writes the object's set fields into a map the caller opens and closes.
-        /// No member of it is known, so it writes none.
+        /// It has no members, so it writes none.
         /// </summary>
         public void Marshall(RuleMetadata requestObject, CborMarshallerContext context)
         {

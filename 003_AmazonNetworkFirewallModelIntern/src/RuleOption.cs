@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// RuleOption. Its members are unknown: no file names any.
+    /// RuleOption.
     /// </summary>
     public partial class RuleOption
     {

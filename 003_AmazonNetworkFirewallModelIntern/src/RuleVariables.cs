@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// RuleVariables. Its members are unknown: no file names any.
+    /// RuleVariables.
     /// </summary>
     public partial class RuleVariables
     {

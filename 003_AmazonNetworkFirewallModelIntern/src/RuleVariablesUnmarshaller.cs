@@ -11,7 +11,7 @@ namespace Amazon.NetworkFirewall.Model.Internal.MarshallTransformations
     {
         /// <summary>
         /// Reads one CBOR map into a RuleVariables. Returns null for an empty response or a CBOR null.
-        /// No member of it is known, so every key is skipped.
+        /// It has no members, so every key is skipped.
         /// </summary>
         public RuleVariables Unmarshall(CborUnmarshallerContext context)
         {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// RulesSourceList. Its members are unknown: no file names any.
+    /// RulesSourceList.
     /// </summary>
     public partial class RulesSourceList
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.NetworkFirewall.Model
 {
     /// <summary>
-    /// StatefulEngineOptionsV2. Its members are unknown: no file names any.
+    /// StatefulEngineOptionsV2.
     /// </summary>
     public partial class StatefulEngineOptionsV2
     {

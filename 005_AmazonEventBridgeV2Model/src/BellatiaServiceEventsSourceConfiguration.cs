@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The configuration of a BELLATIA service events source. Its members are unknown: no file names any.
+    /// The configuration of a BELLATIA service events source.
     /// </summary>
     public class BellatiaServiceEventsSourceConfiguration
     {

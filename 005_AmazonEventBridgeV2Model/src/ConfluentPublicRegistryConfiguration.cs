@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The Confluent public schema registry configuration. Its members are unknown: no file names any.
+    /// The Confluent public schema registry configuration.
     /// </summary>
     public class ConfluentPublicRegistryConfiguration
     {

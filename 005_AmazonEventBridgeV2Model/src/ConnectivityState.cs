@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type ConnectivityState: the connectivity state of an MSK VPC connection. No value is named by any file.
+    /// Constants used for properties of type ConnectivityState: the connectivity state of an MSK VPC connection.
     /// </summary>
     public class ConnectivityState : ConstantClass
     {

@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The deduplication settings of events. Its members are unknown: no file names any.
+    /// The deduplication settings of events.
     /// </summary>
     public class DeduplicationConfiguration
     {

@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The encryption settings of an event bus. Its members are unknown: no file names any.
+    /// The encryption settings of an event bus.
     /// </summary>
     public class EncryptionConfiguration
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type EventSourceType: the type of an event source. No value is named by any file.
+    /// Constants used for properties of type EventSourceType: the type of an event source.
     /// </summary>
     public class EventSourceType : ConstantClass
     {

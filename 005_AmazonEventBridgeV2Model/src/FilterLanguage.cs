@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type FilterLanguage: the language of a filter configuration. No value is named by any file.
+    /// Constants used for properties of type FilterLanguage: the language of a filter configuration.
     /// </summary>
     public class FilterLanguage : ConstantClass
     {

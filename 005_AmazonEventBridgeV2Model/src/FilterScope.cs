@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type FilterScope: the scope of a filter. No value is named by any file.
+    /// Constants used for properties of type FilterScope: the scope of a filter.
     /// </summary>
     public class FilterScope : ConstantClass
     {

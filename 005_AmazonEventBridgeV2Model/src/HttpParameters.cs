@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The HTTP parameters of a target. Its members are unknown: no file names any.
+    /// The HTTP parameters of a target.
     /// </summary>
     public class HttpParameters
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type IncludePayload: whether the event payload is logged. No value is named by any file.
+    /// Constants used for properties of type IncludePayload: whether the event payload is logged.
     /// </summary>
     public class IncludePayload : ConstantClass
     {

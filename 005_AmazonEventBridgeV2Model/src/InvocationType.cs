@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type InvocationType: how a Step Functions state machine is invoked. No value is named by any file.
+    /// Constants used for properties of type InvocationType: how a Step Functions state machine is invoked.
     /// </summary>
     public class InvocationType : ConstantClass
     {

@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The JSONata configuration of a transformer. Its members are unknown: no file names any.
+    /// The JSONata configuration of a transformer.
     /// </summary>
     public class JsonataConfiguration
     {

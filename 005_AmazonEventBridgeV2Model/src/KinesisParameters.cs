@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The parameters of a Kinesis target. Its members are unknown: no file names any.
+    /// The parameters of a Kinesis target.
     /// </summary>
     public class KinesisParameters
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type LogLevel: the level of logging. No value is named by any file.
+    /// Constants used for properties of type LogLevel: the level of logging.
     /// </summary>
     public class LogLevel : ConstantClass
     {

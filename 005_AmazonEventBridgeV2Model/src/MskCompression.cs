@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type MskCompression: the compression of an MSK target. No value is named by any file.
+    /// Constants used for properties of type MskCompression: the compression of an MSK target.
     /// </summary>
     public class MskCompression : ConstantClass
     {

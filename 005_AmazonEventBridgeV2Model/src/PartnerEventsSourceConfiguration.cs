@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The configuration of a partner events source. Its members are unknown: no file names any.
+    /// The configuration of a partner events source.
     /// </summary>
     public class PartnerEventsSourceConfiguration
     {

@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// An entry of a PutEvents request. Its members are unknown: no file names any.
+    /// An entry of a PutEvents request.
     /// </summary>
     public class PutEventsRequestEntry
     {

@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// The parameters of an SNS target. Its members are unknown: no file names any.
+    /// The parameters of an SNS target.
     /// </summary>
     public class SnsParameters
     {

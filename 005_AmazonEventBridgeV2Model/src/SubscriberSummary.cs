@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// A summary of a subscriber. Its members are unknown: no file names any.
+    /// A summary of a subscriber.
     /// </summary>
     public class SubscriberSummary
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.EventBridgeV2
 {
     /// <summary>
-    /// Constants used for properties of type TransformerType: the type of a transformer. No value is named by any file.
+    /// Constants used for properties of type TransformerType: the type of a transformer.
     /// </summary>
     public class TransformerType : ConstantClass
     {

@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// A credential used when invoking the endpoint of a webhook. Its members are unknown: no file names any.
+    /// A credential used when invoking the endpoint of a webhook.
     /// </summary>
     public class WebhookCredential
     {

@@ -1,7 +1,7 @@
 namespace Amazon.EventBridgeV2.Model
 {
     /// <summary>
-    /// Details of a webhook event source. Its members are unknown: no file names any.
+    /// Details of a webhook event source.
     /// </summary>
     public class WebhookDetails
     {

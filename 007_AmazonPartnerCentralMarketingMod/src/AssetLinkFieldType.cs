@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// AssetLinkFieldType. Its members are unknown: no file names any.
+    /// AssetLinkFieldType.
     /// </summary>
     public partial class AssetLinkFieldType
     {

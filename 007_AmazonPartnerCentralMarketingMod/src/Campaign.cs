@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// Campaign. Its members are unknown: no file names any.
+    /// Campaign.
     /// </summary>
     public partial class Campaign
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// CampaignAsset. Its members are unknown: no file names any.
+    /// CampaignAsset.
     /// </summary>
     public partial class CampaignAsset
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// CampaignAssetActivationOutcome. Its members are unknown: no file names any.
+    /// CampaignAssetActivationOutcome.
     /// </summary>
     public partial class CampaignAssetActivationOutcome
     {

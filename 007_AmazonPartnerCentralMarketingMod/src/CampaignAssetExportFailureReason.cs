@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// CampaignAssetExportFailureReason. Its members are unknown: no file names any.
+    /// CampaignAssetExportFailureReason.
     /// </summary>
     public partial class CampaignAssetExportFailureReason
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// CampaignAssetSummary. Its members are unknown: no file names any.
+    /// CampaignAssetSummary.
     /// </summary>
     public partial class CampaignAssetSummary
     {

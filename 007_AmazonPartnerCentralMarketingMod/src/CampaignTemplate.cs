@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// CampaignTemplate. Its members are unknown: no file names any.
+    /// CampaignTemplate.
     /// </summary>
     public partial class CampaignTemplate
     {

@@ -5,6 +5,7 @@ using Amazon.PartnerCentralMarketing.Model;
 using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
+using Amazon.Extensions.CborProtocol;
 using Amazon.Extensions.CborProtocol.Internal;
 using Amazon.Extensions.CborProtocol.Internal.Transform;
 

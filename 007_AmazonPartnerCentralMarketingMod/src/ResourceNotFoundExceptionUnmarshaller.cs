@@ -19,8 +19,8 @@ namespace Amazon.PartnerCentralMarketing.Model.Internal.MarshallTransformations
         }
 
         /// <summary>
-        /// Unmarshaller the error response to the exception. No member of ResourceNotFoundException beyond the
-        /// generic error fields is known, so the body is not read again.
+        /// Unmarshaller the error response to the exception. ResourceNotFoundException has only the generic error
+        /// fields, so the body is not read again.
         /// </summary>
         /// <param name="context"></param>
         /// <param name="errorResponse"></param>

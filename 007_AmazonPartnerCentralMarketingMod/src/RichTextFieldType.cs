@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// RichTextFieldType. Its members are unknown: no file names any.
+    /// RichTextFieldType.
     /// </summary>
     public partial class RichTextFieldType
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// TemplateFieldValue. Its members are unknown: no file names any.
+    /// TemplateFieldValue.
     /// </summary>
     public partial class TemplateFieldValue
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.PartnerCentralMarketing.Model
 {
     /// <summary>
-    /// TextFieldType. Its members are unknown: no file names any.
+    /// TextFieldType.
     /// </summary>
     public partial class TextFieldType
     {

@@ -46,7 +46,6 @@ namespace Amazon.AccountAccess
         /// </summary>
         public override string ServiceVersion
         {
-            // No file of this part names its API version, and nothing reads it.
             get { return null; }
         }
 

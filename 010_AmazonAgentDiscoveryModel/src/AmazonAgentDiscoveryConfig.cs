@@ -28,7 +28,6 @@ namespace Amazon.AgentDiscovery
         /// </summary>
         public override string ServiceVersion
         {
-            // No file of this part names its API version, and nothing reads it.
             get { return null; }
         }
 

@@ -40,7 +40,7 @@ namespace Amazon.ConnectScheduling.Model.Internal.MarshallTransformations
             errorResponse.InnerException = innerException;
             errorResponse.StatusCode = statusCode;
 
-            // The service names no error of its own, so every code becomes its base exception.
+            // Every code becomes the service's base exception.
             return new AmazonConnectSchedulingException(errorResponse.Message, errorResponse.InnerException,
                 errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
         }

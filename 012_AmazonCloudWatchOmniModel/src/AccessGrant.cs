@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// An access grant. Its members are unknown: no file names any.
+    /// An access grant.
     /// </summary>
     public partial class AccessGrant
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.CloudWatchOmni
 {
     /// <summary>
-    /// Constants used for properties of type AccessGrantPermission: the permission of an access grant. No value is named by any file.
+    /// Constants used for properties of type AccessGrantPermission: the permission of an access grant.
     /// </summary>
     public class AccessGrantPermission : ConstantClass
     {

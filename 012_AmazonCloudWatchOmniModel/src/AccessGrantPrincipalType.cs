@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.CloudWatchOmni
 {
     /// <summary>
-    /// Constants used for properties of type AccessGrantPrincipalType: the type of an access grant principal. No value is named by any file.
+    /// Constants used for properties of type AccessGrantPrincipalType: the type of an access grant principal.
     /// </summary>
     public class AccessGrantPrincipalType : ConstantClass
     {

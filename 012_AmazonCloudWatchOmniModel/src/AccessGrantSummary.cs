@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A summary of an access grant. Its members are unknown: no file names any.
+    /// A summary of an access grant.
     /// </summary>
     public partial class AccessGrantSummary
     {

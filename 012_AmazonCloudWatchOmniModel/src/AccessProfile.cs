@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// An access profile. Its members are unknown: no file names any.
+    /// An access profile.
     /// </summary>
     public partial class AccessProfile
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A summary of an access profile. Its members are unknown: no file names any.
+    /// A summary of an access profile.
     /// </summary>
     public partial class AccessProfileSummary
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// An alert. Its members are unknown: no file names any.
+    /// An alert.
     /// </summary>
     public partial class Alert
     {

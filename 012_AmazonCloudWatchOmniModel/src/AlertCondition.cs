@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// The condition of an alert rule. Its members are unknown: no file names any.
+    /// The condition of an alert rule.
     /// </summary>
     public partial class AlertCondition
     {

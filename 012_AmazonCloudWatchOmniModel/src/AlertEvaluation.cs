@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// The evaluation settings of an alert rule. Its members are unknown: no file names any.
+    /// The evaluation settings of an alert rule.
     /// </summary>
     public partial class AlertEvaluation
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// Criteria that limit the alerts listed. Its members are unknown: no file names any.
+    /// Criteria that limit the alerts listed.
     /// </summary>
     public partial class AlertFilterCriteria
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.CloudWatchOmni
 {
     /// <summary>
-    /// Constants used for properties of type AlertSortField: the field alerts are sorted by. No value is named by any file.
+    /// Constants used for properties of type AlertSortField: the field alerts are sorted by.
     /// </summary>
     public class AlertSortField : ConstantClass
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.CloudWatchOmni
 {
     /// <summary>
-    /// Constants used for properties of type AlertSortOrder: the order alerts are sorted in. No value is named by any file.
+    /// Constants used for properties of type AlertSortOrder: the order alerts are sorted in.
     /// </summary>
     public class AlertSortOrder : ConstantClass
     {

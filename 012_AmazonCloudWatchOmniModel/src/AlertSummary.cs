@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A summary of an alert. Its members are unknown: no file names any.
+    /// A summary of an alert.
     /// </summary>
     public partial class AlertSummary
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A target of space data access. Its members are unknown: no file names any.
+    /// A target of space data access.
     /// </summary>
     public partial class DataAccessTarget
     {

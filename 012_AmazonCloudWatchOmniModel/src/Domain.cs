@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A domain. Its members are unknown: no file names any.
+    /// A domain.
     /// </summary>
     public partial class Domain
     {

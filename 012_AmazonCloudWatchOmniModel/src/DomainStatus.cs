@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.CloudWatchOmni
 {
     /// <summary>
-    /// Constants used for properties of type DomainStatus: the status of a domain. No value is named by any file.
+    /// Constants used for properties of type DomainStatus: the status of a domain.
     /// </summary>
     public class DomainStatus : ConstantClass
     {

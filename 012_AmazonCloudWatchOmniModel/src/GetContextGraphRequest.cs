@@ -6,8 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// Container for the parameters to the GetContextGraph operation. Its only member known is the
-    /// token its paginator sends.
+    /// Container for the parameters to the GetContextGraph operation.
     /// </summary>
     public partial class GetContextGraphRequest : AmazonCloudWatchOmniRequest
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// The identity provider configuration of a domain. Its members are unknown: no file names any.
+    /// The identity provider configuration of a domain.
     /// </summary>
     public partial class IdentityProviderConfiguration
     {

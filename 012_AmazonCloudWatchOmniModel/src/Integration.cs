@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// An integration. Its members are unknown: no file names any.
+    /// An integration.
     /// </summary>
     public partial class Integration
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// The identifier of an integration. Its members are unknown: no file names any.
+    /// The identifier of an integration.
     /// </summary>
     public partial class IntegrationIdentifier
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// How an alert rule treats missing data. Its members are unknown: no file names any.
+    /// How an alert rule treats missing data.
     /// </summary>
     public partial class NoData
     {

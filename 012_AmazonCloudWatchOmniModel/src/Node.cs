@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A node of the context graph. Its members are unknown: no file names any.
+    /// A node of the context graph.
     /// </summary>
     public partial class Node
     {

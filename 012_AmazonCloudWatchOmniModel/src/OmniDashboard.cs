@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A dashboard. Its members are unknown: no file names any.
+    /// A dashboard.
     /// </summary>
     public partial class OmniDashboard
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// The principal of an organization access grant. Its members are unknown: no file names any.
+    /// The principal of an organization access grant.
     /// </summary>
     public partial class OrganizationAccessGrantPrincipal
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.CloudWatchOmni
 {
     /// <summary>
-    /// Constants used for properties of type OrganizationCredentialType: the type of organization credentials. No value is named by any file.
+    /// Constants used for properties of type OrganizationCredentialType: the type of organization credentials.
     /// </summary>
     public class OrganizationCredentialType : ConstantClass
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.CloudWatchOmni
 {
     /// <summary>
-    /// Constants used for properties of type OrganizationGrantPermission: the permission level of an organization access grant. No value is named by any file.
+    /// Constants used for properties of type OrganizationGrantPermission: the permission level of an organization access grant.
     /// </summary>
     public class OrganizationGrantPermission : ConstantClass
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A principal found by a search. Its members are unknown: no file names any.
+    /// A principal found by a search.
     /// </summary>
     public partial class PrincipalSearchResult
     {

@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A resource scope of scoped actions. Its members are unknown: no file names any.
+    /// A resource scope of scoped actions.
     /// </summary>
     public partial class ResourceScope
     {

@@ -6,8 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// Container for the parameters to the SearchPrincipals operation. Its only member known is the
-    /// token its paginator sends.
+    /// Container for the parameters to the SearchPrincipals operation.
     /// </summary>
     public partial class SearchPrincipalsRequest : AmazonCloudWatchOmniRequest
     {

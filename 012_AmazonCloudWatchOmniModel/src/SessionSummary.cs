@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A summary of a telemetry query session. Its members are unknown: no file names any.
+    /// A summary of a telemetry query session.
     /// </summary>
     public partial class SessionSummary
     {

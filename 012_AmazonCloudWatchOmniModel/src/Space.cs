@@ -1,7 +1,7 @@
 namespace Amazon.CloudWatchOmni.Model
 {
     /// <summary>
-    /// A space. Its members are unknown: no file names any.
+    /// A space.
     /// </summary>
     public partial class Space
     {

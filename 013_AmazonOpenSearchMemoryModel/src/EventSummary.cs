@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.OpenSearchMemory.Model
 {
     /// <summary>
-    /// A summary of an event. No file names its members, so it has none.
+    /// A summary of an event.
     /// </summary>
     public class EventSummary
     {

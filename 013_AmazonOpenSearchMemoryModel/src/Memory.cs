@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.OpenSearchMemory.Model
 {
     /// <summary>
-    /// A memory. No file names its members, so it has none.
+    /// A memory.
     /// </summary>
     public class Memory
     {

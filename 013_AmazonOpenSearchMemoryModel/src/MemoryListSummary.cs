@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.OpenSearchMemory.Model
 {
     /// <summary>
-    /// A summary of a memory. No file names its members, so it has none.
+    /// A summary of a memory.
     /// </summary>
     public class MemoryListSummary
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.OpenSearchMemory.Model
 {
     /// <summary>
-    /// A memory strategy of a space. No file names its members, so it has none.
+    /// A memory strategy of a space.
     /// </summary>
     public class MemoryStrategy
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.OpenSearchMemory.Model
 {
     /// <summary>
-    /// A message of a conversation. No file names its members, so it has none.
+    /// A message of a conversation.
     /// </summary>
     public class Message
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.LambdaCore.Model
 {
     /// <summary>
-    /// The VPC egress configuration of a network connector. No file names its members, so it has none.
+    /// The VPC egress configuration of a network connector.
     /// </summary>
     public partial class NetworkConnectorVpcEgressConfiguration
     {

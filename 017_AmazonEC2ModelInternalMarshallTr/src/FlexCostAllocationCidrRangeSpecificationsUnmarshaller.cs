@@ -17,7 +17,7 @@ namespace Amazon.EC2.Model.Internal.MarshallTransformations
         /// <returns></returns>
         public FlexCostAllocationCidrRangeSpecifications Unmarshall(XmlUnmarshallerContext context)
         {
-            // FlexCostAllocationCidrRangeSpecifications has no known members: the element is read through its end and its
+            // FlexCostAllocationCidrRangeSpecifications has no members: the element is read through its end and its
             // children are skipped.
             FlexCostAllocationCidrRangeSpecifications unmarshalledObject = new FlexCostAllocationCidrRangeSpecifications();
             int originalDepth = context.CurrentDepth;

@@ -17,7 +17,7 @@ namespace Amazon.EC2.Model.Internal.MarshallTransformations
         /// <returns></returns>
         public NatFlexCostAllocationPolicyDocument Unmarshall(XmlUnmarshallerContext context)
         {
-            // NatFlexCostAllocationPolicyDocument has no known members: the element is read through its end and its
+            // NatFlexCostAllocationPolicyDocument has no members: the element is read through its end and its
             // children are skipped.
             NatFlexCostAllocationPolicyDocument unmarshalledObject = new NatFlexCostAllocationPolicyDocument();
             int originalDepth = context.CurrentDepth;

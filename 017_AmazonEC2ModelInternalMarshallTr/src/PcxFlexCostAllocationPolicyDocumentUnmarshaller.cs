@@ -17,7 +17,7 @@ namespace Amazon.EC2.Model.Internal.MarshallTransformations
         /// <returns></returns>
         public PcxFlexCostAllocationPolicyDocument Unmarshall(XmlUnmarshallerContext context)
         {
-            // PcxFlexCostAllocationPolicyDocument has no known members: the element is read through its end and its
+            // PcxFlexCostAllocationPolicyDocument has no members: the element is read through its end and its
             // children are skipped.
             PcxFlexCostAllocationPolicyDocument unmarshalledObject = new PcxFlexCostAllocationPolicyDocument();
             int originalDepth = context.CurrentDepth;

@@ -17,7 +17,7 @@ namespace Amazon.EC2.Model.Internal.MarshallTransformations
         /// <returns></returns>
         public Tag Unmarshall(XmlUnmarshallerContext context)
         {
-            // Tag has no known members: the element is read through its end and its
+            // Tag has no members: the element is read through its end and its
             // children are skipped.
             Tag unmarshalledObject = new Tag();
             int originalDepth = context.CurrentDepth;

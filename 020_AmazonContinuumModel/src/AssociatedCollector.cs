@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// A collector associated with an environment. No file names its members, so it has none.
+    /// A collector associated with an environment.
     /// </summary>
     public partial class AssociatedCollector
     {

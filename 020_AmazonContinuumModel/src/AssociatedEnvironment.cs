@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// An environment associated with a collector. No file names its members, so it has none.
+    /// An environment associated with a collector.
     /// </summary>
     public partial class AssociatedEnvironment
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The target a patch was delivered to. No file names its members, so it has none.
+    /// The target a patch was delivered to.
     /// </summary>
     public partial class DestinationTarget
     {

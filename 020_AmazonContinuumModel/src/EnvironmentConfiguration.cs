@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The configuration of an environment. No file names its members, so it has none.
+    /// The configuration of an environment.
     /// </summary>
     public partial class EnvironmentConfiguration
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// An entry of the ListEnvironments result. No file names its members, so it has none.
+    /// An entry of the ListEnvironments result.
     /// </summary>
     public partial class EnvironmentListEntry
     {

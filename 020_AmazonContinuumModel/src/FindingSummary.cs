@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// Summary of a code finding. No file names its members, so it has none.
+    /// Summary of a code finding.
     /// </summary>
     public partial class FindingSummary
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The verdict on one flow of a finding. No file names its members, so it has none.
+    /// The verdict on one flow of a finding.
     /// </summary>
     public partial class FlowVerdict
     {

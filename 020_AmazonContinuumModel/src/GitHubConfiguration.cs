@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The GitHub enrollment configuration. No file names its members, so it has none.
+    /// The GitHub enrollment configuration.
     /// </summary>
     public partial class GitHubConfiguration
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The GitLab enrollment configuration. No file names its members, so it has none.
+    /// The GitLab enrollment configuration.
     /// </summary>
     public partial class GitLabConfiguration
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The GitLab details of an integration. No file names its members, so it has none.
+    /// The GitLab details of an integration.
     /// </summary>
     public partial class GitLabDetails
     {

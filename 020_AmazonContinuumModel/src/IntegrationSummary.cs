@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// Summary of an integration. No file names its members, so it has none.
+    /// Summary of an integration.
     /// </summary>
     public partial class IntegrationSummary
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// An artifact of a code issue. No file names its members, so it has none.
+    /// An artifact of a code issue.
     /// </summary>
     public partial class IssueArtifactItem
     {

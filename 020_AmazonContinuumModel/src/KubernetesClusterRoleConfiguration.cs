@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The Kubernetes cluster role of a new collector. No file names its members, so it has none.
+    /// The Kubernetes cluster role of a new collector.
     /// </summary>
     public partial class KubernetesClusterRoleConfiguration
     {

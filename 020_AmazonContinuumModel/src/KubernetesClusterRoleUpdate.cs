@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// An update to a collector's Kubernetes cluster role. No file names its members, so it has none.
+    /// An update to a collector's Kubernetes cluster role.
     /// </summary>
     public partial class KubernetesClusterRoleUpdate
     {

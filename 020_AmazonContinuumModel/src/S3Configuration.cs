@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The S3 enrollment configuration. No file names its members, so it has none.
+    /// The S3 enrollment configuration.
     /// </summary>
     public partial class S3Configuration
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The S3 details of an integration. No file names its members, so it has none.
+    /// The S3 details of an integration.
     /// </summary>
     public partial class S3Details
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The access-level precondition of a prevalidation signal. No file names its members, so it has none.
+    /// The access-level precondition of a prevalidation signal.
     /// </summary>
     public partial class SignalAccessPrecondition
     {

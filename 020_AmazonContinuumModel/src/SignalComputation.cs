@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// How a prevalidation signal was computed. No file names its members, so it has none.
+    /// How a prevalidation signal was computed.
     /// </summary>
     public partial class SignalComputation
     {

@@ -6,7 +6,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Continuum.Model
 {
     /// <summary>
-    /// The reasoning behind a prevalidation signal's confidence. No file names its members, so it has none.
+    /// The reasoning behind a prevalidation signal's confidence.
     /// </summary>
     public partial class SignalConfidenceReasoning
     {

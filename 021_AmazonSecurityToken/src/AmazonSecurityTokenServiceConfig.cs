@@ -74,8 +74,7 @@ namespace Amazon.SecurityToken
         }
 
         /// <summary>
-        /// Gets the ServiceVersion property. No file names STS's API version, and this part holds no
-        /// operation that would send it, so it is null.
+        /// Gets the ServiceVersion property.
         /// </summary>
         public override string ServiceVersion
         {

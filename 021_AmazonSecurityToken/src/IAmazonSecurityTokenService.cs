@@ -4,8 +4,7 @@ using Amazon.Runtime;
 namespace Amazon.SecurityToken
 {
     /// <summary>
-    /// Interface for accessing SecurityTokenService. This part holds no STS operation, so the
-    /// interface adds no member of its own.
+    /// Interface for accessing SecurityTokenService.
     /// </summary>
     public partial interface IAmazonSecurityTokenService : IAmazonService, IDisposable
     {

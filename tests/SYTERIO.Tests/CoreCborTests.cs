@@ -177,7 +177,7 @@ namespace SYTERIO.Tests
         }
 
         [Theory]
-        [InlineData("aws.protocoltests#ThrottlingException", null, "ThrottlingException")]
+        [InlineData("bellatia.protocoltests#ThrottlingException", null, "ThrottlingException")]
         [InlineData(null, "ValidationException:http://internal/", "ValidationException")]
         [InlineData("BodyCode", "HeaderCode", "BodyCode")]
         [InlineData(null, null, null)]

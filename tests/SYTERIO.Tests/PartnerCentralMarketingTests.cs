@@ -14,21 +14,21 @@ namespace SYTERIO.Tests
     public class PartnerCentralMarketingTests
     {
         [Theory]
-        [InlineData("GetCampaign", "CampaignIdentifier=c-1,Catalog=AWS")]
-        [InlineData("GetCampaignAsset", "CampaignAssetIdentifier=a-1,CampaignIdentifier=c-1,Catalog=AWS")]
+        [InlineData("GetCampaign", "CampaignIdentifier=c-1,Catalog=Sandbox")]
+        [InlineData("GetCampaignAsset", "CampaignAssetIdentifier=a-1,CampaignIdentifier=c-1,Catalog=Sandbox")]
         [InlineData("GetCampaignAssetActivationTask", "CampaignIdentifier=c-1")]
-        [InlineData("GetCampaignAssetExportTask", "CampaignAssetExportTaskIdentifier=t-1,Catalog=AWS")]
-        [InlineData("GetCampaignTemplate", "Catalog=AWS,Identifier=tpl-1")]
+        [InlineData("GetCampaignAssetExportTask", "CampaignAssetExportTaskIdentifier=t-1,Catalog=Sandbox")]
+        [InlineData("GetCampaignTemplate", "Catalog=Sandbox,Identifier=tpl-1")]
         [InlineData("ListCampaignAssets", "CampaignIdentifier=c-1,MaxResults=25,NextToken=n-2")]
         public void RequestsAreMarshalledToCborPosts(string operation, string body)
         {
             IRequest request = operation switch
             {
-                "GetCampaign" => GetCampaignRequestMarshaller.Instance.Marshall(new GetCampaignRequest { CampaignIdentifier = "c-1", Catalog = "AWS" }),
-                "GetCampaignAsset" => GetCampaignAssetRequestMarshaller.Instance.Marshall(new GetCampaignAssetRequest { CampaignAssetIdentifier = "a-1", CampaignIdentifier = "c-1", Catalog = "AWS" }),
+                "GetCampaign" => GetCampaignRequestMarshaller.Instance.Marshall(new GetCampaignRequest { CampaignIdentifier = "c-1", Catalog = "Sandbox" }),
+                "GetCampaignAsset" => GetCampaignAssetRequestMarshaller.Instance.Marshall(new GetCampaignAssetRequest { CampaignAssetIdentifier = "a-1", CampaignIdentifier = "c-1", Catalog = "Sandbox" }),
                 "GetCampaignAssetActivationTask" => GetCampaignAssetActivationTaskRequestMarshaller.Instance.Marshall(new GetCampaignAssetActivationTaskRequest { CampaignIdentifier = "c-1" }),
-                "GetCampaignAssetExportTask" => GetCampaignAssetExportTaskRequestMarshaller.Instance.Marshall(new GetCampaignAssetExportTaskRequest { CampaignAssetExportTaskIdentifier = "t-1", Catalog = "AWS" }),
-                "GetCampaignTemplate" => GetCampaignTemplateRequestMarshaller.Instance.Marshall(new GetCampaignTemplateRequest { Catalog = "AWS", Identifier = "tpl-1" }),
+                "GetCampaignAssetExportTask" => GetCampaignAssetExportTaskRequestMarshaller.Instance.Marshall(new GetCampaignAssetExportTaskRequest { CampaignAssetExportTaskIdentifier = "t-1", Catalog = "Sandbox" }),
+                "GetCampaignTemplate" => GetCampaignTemplateRequestMarshaller.Instance.Marshall(new GetCampaignTemplateRequest { Catalog = "Sandbox", Identifier = "tpl-1" }),
                 _ => ListCampaignAssetsRequestMarshaller.Instance.Marshall(new ListCampaignAssetsRequest { CampaignIdentifier = "c-1", MaxResults = 25, NextToken = "n-2" }),
             };
 

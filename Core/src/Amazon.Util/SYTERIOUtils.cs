@@ -8,7 +8,7 @@ using Amazon.Runtime.Internal;
 namespace Amazon.Util
 {
     /// <summary>
-    /// Helpers shared by the parts.
+    /// Helpers shared by the service clients.
     /// </summary>
     public static partial class SYTERIOUtils
     {

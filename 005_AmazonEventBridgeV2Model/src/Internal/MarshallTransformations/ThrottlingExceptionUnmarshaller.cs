@@ -19,7 +19,7 @@ namespace Amazon.EventBridgeV2.Model.Internal.MarshallTransformations
         }
 
         /// <summary>
-        /// Unmarshaller the error response to the exception. No member of ThrottlingException beyond the generic error fields is known, so the body is not read again.
+        /// Unmarshaller the error response to the exception. ThrottlingException has only the generic error fields, so the body is not read again.
         /// </summary>
         /// <param name="context"></param>
         /// <param name="errorResponse"></param>

@@ -44,7 +44,7 @@ namespace Amazon.AgentDiscovery.Model.Internal.MarshallTransformations
         }
 
         /// <summary>
-        /// Turns an error answer into the part's typed exception for its code, or the service's
+        /// Turns an error answer into the typed exception for its code, or the service's
         /// base exception for any other code.
         /// </summary>
         public override AmazonServiceException UnmarshallException(JsonUnmarshallerContext context, Exception innerException, HttpStatusCode statusCode)

@@ -10,7 +10,7 @@ namespace Amazon.CloudWatchOmni.Model.Internal.MarshallTransformations
     {
         /// <summary>
         /// Reads one CBOR map into a AccessProfileSummary. Returns null for an empty response or a CBOR null.
-        /// No member of it is known, so every key is skipped.
+        /// It has no members, so every key is skipped.
         /// </summary>
         public AccessProfileSummary Unmarshall(CborUnmarshallerContext context)
         {

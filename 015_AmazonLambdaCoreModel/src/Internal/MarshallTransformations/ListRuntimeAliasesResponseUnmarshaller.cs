@@ -44,7 +44,7 @@ namespace Amazon.LambdaCore.Model.Internal.MarshallTransformations
         }
 
         /// <summary>
-        /// No file names this operation's errors, so every error is the service's base exception,
+        /// Every error becomes the service's base exception,
         /// carrying the code, message and request id of the error body.
         /// </summary>
         public override AmazonServiceException UnmarshallException(JsonUnmarshallerContext context, Exception innerException, HttpStatusCode statusCode)

@@ -10,6 +10,7 @@ using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
 using Amazon.AgentRegistryControl.Model;
+using Amazon.Runtime.Endpoints;
 
 namespace Amazon.AgentRegistryControl.Model.Internal.MarshallTransformations
 {

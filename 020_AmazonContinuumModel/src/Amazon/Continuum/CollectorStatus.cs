@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.Continuum
 {
     /// <summary>
-    /// The status of a collector. No file names its values, so it has no static values.
+    /// The status of a collector.
     /// </summary>
     public class CollectorStatus : ConstantClass
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.Continuum
 {
     /// <summary>
-    /// The type of a collector. No file names its values, so it has no static values.
+    /// The type of a collector.
     /// </summary>
     public class CollectorType : ConstantClass
     {

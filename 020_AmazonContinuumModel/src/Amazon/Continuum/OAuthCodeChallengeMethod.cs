@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.Continuum
 {
     /// <summary>
-    /// The method of an OAuth code challenge. No file names its values, so it has no static values.
+    /// The method of an OAuth code challenge.
     /// </summary>
     public class OAuthCodeChallengeMethod : ConstantClass
     {

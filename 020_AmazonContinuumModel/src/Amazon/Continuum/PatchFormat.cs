@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.Continuum
 {
     /// <summary>
-    /// The format of a delivered patch. No file names its values, so it has no static values.
+    /// The format of a delivered patch.
     /// </summary>
     public class PatchFormat : ConstantClass
     {

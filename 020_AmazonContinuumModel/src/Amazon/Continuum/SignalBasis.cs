@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.Continuum
 {
     /// <summary>
-    /// What a prevalidation signal's value is based on. No file names its values, so it has no static values.
+    /// What a prevalidation signal's value is based on.
     /// </summary>
     public class SignalBasis : ConstantClass
     {

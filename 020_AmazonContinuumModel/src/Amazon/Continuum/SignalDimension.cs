@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.Continuum
 {
     /// <summary>
-    /// The dimension a prevalidation signal speaks to. No file names its values, so it has no static values.
+    /// The dimension a prevalidation signal speaks to.
     /// </summary>
     public class SignalDimension : ConstantClass
     {

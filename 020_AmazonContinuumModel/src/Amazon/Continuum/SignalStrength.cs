@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.Continuum
 {
     /// <summary>
-    /// The strength of a prevalidation signal. No file names its values, so it has no static values.
+    /// The strength of a prevalidation signal.
     /// </summary>
     public class SignalStrength : ConstantClass
     {

@@ -3,7 +3,7 @@ using Amazon.Runtime;
 namespace Amazon.Continuum
 {
     /// <summary>
-    /// The value of a signal's target-value dimension. No file names its values, so it has no static values.
+    /// The value of a signal's target-value dimension.
     /// </summary>
     public class SignalTargetValue : ConstantClass
     {

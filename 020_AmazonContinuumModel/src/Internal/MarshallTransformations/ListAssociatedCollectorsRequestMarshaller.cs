@@ -23,8 +23,7 @@ namespace Amazon.Continuum.Model.Internal.MarshallTransformations
         /// </summary>
         public IRequest Marshall(ListAssociatedCollectorsRequest publicRequest)
         {
-            // No file names this operation's path; it mirrors ListAssociatedEnvironments
-            // (/collectors/{collectorId}/environments) from the environment's side.
+            // The environment's side of ListAssociatedEnvironments (/collectors/{collectorId}/environments).
             IRequest request = new DefaultRequest(publicRequest, "Amazon.Continuum");
             request.Headers["x-amz-api-version"] = "2022-07-26";
             request.HttpMethod = "GET";

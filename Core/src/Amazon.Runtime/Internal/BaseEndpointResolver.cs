@@ -52,8 +52,7 @@ namespace Amazon.Runtime.Internal
         }
 
         /// <summary>
-        /// Puts the operation's host prefix before the endpoint's host. No operation of this SDK
-        /// declares a host prefix, so the request's endpoint stays as resolved.
+        /// Leaves the request's endpoint as resolved: no operation declares a host prefix.
         /// </summary>
         protected void InjectHostPrefix(IRequestContext requestContext)
         {
