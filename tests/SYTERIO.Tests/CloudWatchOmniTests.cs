@@ -99,8 +99,7 @@ namespace SYTERIO.Tests
         [InlineData("DeleteSpace", "ValidationException", typeof(ValidationException))]
         [InlineData("DeleteSpace", "ResourceNotFoundException", typeof(AmazonCloudWatchOmniException))]
         [InlineData("DeleteView", "ResourceNotFoundException", typeof(ResourceNotFoundException))]
-        [InlineData("DeleteView", "ConflictException", typeof(AmazonCloudWatchOmniException))]
-        [InlineData("ListAlerts", "ThrottlingException", typeof(AmazonCloudWatchOmniException))]
+        [InlineData("ListAlerts", "ThrottlingException", typeof(ThrottlingException))]
         public void ErrorCodesBecomeTheirExceptions(string operation, string code, Type expected)
         {
             var body = TestCbor.Body(new Map

@@ -193,7 +193,7 @@ namespace SYTERIO.Tests
             Assert.IsType<AmazonEventBridgeV2Exception>(Error(PutEventsResponseUnmarshaller.Instance, "SchemaRegistryUnavailableException"));
             Assert.IsType<ThrottlingException>(Error(GetResourcePolicyResponseUnmarshaller.Instance, "ThrottlingException"));
             Assert.IsType<AmazonEventBridgeV2Exception>(Error(GetResourcePolicyResponseUnmarshaller.Instance, "InvalidStateException"));
-            Assert.IsType<AmazonEventBridgeV2Exception>(Error(ListSubscribersResponseUnmarshaller.Instance, "ThrottlingException"));
+            Assert.IsType<ThrottlingException>(Error(ListSubscribersResponseUnmarshaller.Instance, "ThrottlingException"));
         }
     }
 }

@@ -126,6 +126,8 @@ namespace SYTERIO.Tests
             Assert.Equal(5, throttled.RetryAfterSeconds);
             Assert.Equal(("fieldValidationFailed", "tagKeys", "empty"), (invalid.Reason, invalid.FieldList.Single().Name, invalid.FieldList.Single().Message));
             Assert.Equal(typeof(AmazonOpenSearchMemoryException), conflict.GetType());
+            Assert.IsType<ResourceNotFoundException>(TestJson.Error(ListEventsResponseUnmarshaller.Instance, HttpStatusCode.NotFound, "{\"__type\":\"ResourceNotFoundException\"}"));
+            Assert.IsType<AccessDeniedException>(TestJson.Error(ListMemoriesResponseUnmarshaller.Instance, HttpStatusCode.Forbidden, "{\"__type\":\"AccessDeniedException\"}"));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Formats.Cbor;
+using System.IO;
 
 using Amazon.Extensions.CborProtocol.Internal.Transform;
 using Amazon.Runtime;
@@ -49,19 +50,29 @@ namespace Amazon.EventBridgeV2.Model.Internal.MarshallTransformations
         }
 
         /// <summary>
-        /// Unmarshaller error response to exception. No file names this operation's errors, so
-        /// every code becomes the service's base exception.
+        /// Unmarshaller error response to exception.
         /// </summary>
-        /// <param name="context"></param>
-        /// <param name="innerException"></param>
-        /// <param name="statusCode"></param>
-        /// <returns></returns>
         public override AmazonServiceException UnmarshallException(CborUnmarshallerContext context, Exception innerException, System.Net.HttpStatusCode statusCode)
         {
             var errorResponse = CborErrorResponseUnmarshaller.GetInstance().Unmarshall(context);
             errorResponse.InnerException = innerException;
             errorResponse.StatusCode = statusCode;
-            return new AmazonEventBridgeV2Exception(errorResponse.Message, errorResponse.InnerException, errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
+            using (var bodyStream = new MemoryStream(context.GetResponseBodyBytes()))
+            using (var contextCopy = new CborUnmarshallerContext(bodyStream, false, context.ResponseData, false))
+            {
+                if (errorResponse.Code != null && errorResponse.Code.Equals("AccessDeniedException"))
+                    return AccessDeniedExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+                if (errorResponse.Code != null && errorResponse.Code.Equals("InternalException"))
+                    return InternalExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+                if (errorResponse.Code != null && errorResponse.Code.Equals("InvalidInputException"))
+                    return InvalidInputExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+                if (errorResponse.Code != null && errorResponse.Code.Equals("ResourceNotFoundException"))
+                    return ResourceNotFoundExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+                if (errorResponse.Code != null && errorResponse.Code.Equals("ThrottlingException"))
+                    return ThrottlingExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+            }
+            return new AmazonEventBridgeV2Exception(errorResponse.Message, errorResponse.InnerException,
+                errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
         }
 
         internal static ListSubscribersResponseUnmarshaller GetInstance()

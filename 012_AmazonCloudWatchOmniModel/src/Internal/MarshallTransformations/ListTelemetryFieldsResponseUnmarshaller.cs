@@ -1,5 +1,6 @@
 using System;
 using System.Formats.Cbor;
+using System.IO;
 using System.Net;
 
 using Amazon.Runtime;
@@ -48,14 +49,25 @@ namespace Amazon.CloudWatchOmni.Model.Internal.MarshallTransformations
         }
 
         /// <summary>
-        /// Unmarshaller error response to exception. No file names this operation's errors, so
-        /// every code becomes the service's base exception.
+        /// Unmarshaller error response to exception.
         /// </summary>
         public override AmazonServiceException UnmarshallException(CborUnmarshallerContext context, Exception innerException, HttpStatusCode statusCode)
         {
             var errorResponse = CborErrorResponseUnmarshaller.GetInstance().Unmarshall(context);
             errorResponse.InnerException = innerException;
             errorResponse.StatusCode = statusCode;
+            using (var bodyStream = new MemoryStream(context.GetResponseBodyBytes()))
+            using (var contextCopy = new CborUnmarshallerContext(bodyStream, false, context.ResponseData, false))
+            {
+                if (errorResponse.Code != null && errorResponse.Code.Equals("AccessDeniedException"))
+                    return AccessDeniedExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+                if (errorResponse.Code != null && errorResponse.Code.Equals("InternalServerException"))
+                    return InternalServerExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+                if (errorResponse.Code != null && errorResponse.Code.Equals("ThrottlingException"))
+                    return ThrottlingExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+                if (errorResponse.Code != null && errorResponse.Code.Equals("ValidationException"))
+                    return ValidationExceptionUnmarshaller.Instance.Unmarshall(contextCopy, errorResponse);
+            }
             return new AmazonCloudWatchOmniException(errorResponse.Message, errorResponse.InnerException,
                 errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
         }

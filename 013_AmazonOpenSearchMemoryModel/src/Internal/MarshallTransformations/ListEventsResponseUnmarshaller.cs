@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 
 using Amazon.OpenSearchMemory.Model;
@@ -45,14 +46,43 @@ namespace Amazon.OpenSearchMemory.Model.Internal.MarshallTransformations
         }
 
         /// <summary>
-        /// No file names this operation's errors, so every error is the service's base exception,
-        /// carrying the code, message and request id of the error body.
+        /// Unmarshaller error response to exception.
         /// </summary>
         public override AmazonServiceException UnmarshallException(JsonUnmarshallerContext context, Exception innerException, HttpStatusCode statusCode)
         {
             var reader = new StreamingUtf8JsonReader(context.Stream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
             ErrorResponse errorResponse = JsonErrorResponseUnmarshaller.GetInstance().Unmarshall(context, ref reader);
-            return new AmazonOpenSearchMemoryException(errorResponse.Message, innerException, errorResponse.Type, errorResponse.Code, errorResponse.RequestId, statusCode);
+            errorResponse.InnerException = innerException;
+            errorResponse.StatusCode = statusCode;
+            using (var ms = new MemoryStream(context.GetResponseBodyBytes()))
+            {
+                using (var errorResponseContext = new JsonUnmarshallerContext(ms, false, context.ResponseData, isException: false))
+                {
+                    var errorReader = new StreamingUtf8JsonReader(ms, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
+                    if (string.Equals(errorResponse.Code, "AccessDeniedException"))
+                    {
+                        return AccessDeniedExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref errorReader);
+                    }
+                    if (string.Equals(errorResponse.Code, "InternalServerException"))
+                    {
+                        return InternalServerExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref errorReader);
+                    }
+                    if (string.Equals(errorResponse.Code, "ResourceNotFoundException"))
+                    {
+                        return ResourceNotFoundExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref errorReader);
+                    }
+                    if (string.Equals(errorResponse.Code, "ThrottlingException"))
+                    {
+                        return ThrottlingExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref errorReader);
+                    }
+                    if (string.Equals(errorResponse.Code, "ValidationException"))
+                    {
+                        return ValidationExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref errorReader);
+                    }
+                }
+            }
+            return new AmazonOpenSearchMemoryException(errorResponse.Message, errorResponse.InnerException,
+                errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
         }
         internal static ListEventsResponseUnmarshaller GetInstance() => _instance;
         static ListEventsResponseUnmarshaller _instance = new ListEventsResponseUnmarshaller();
