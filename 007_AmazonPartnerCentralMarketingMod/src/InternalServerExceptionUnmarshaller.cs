@@ -41,12 +41,14 @@ namespace Amazon.PartnerCentralMarketing.Model.Internal.MarshallTransformations
             // The exception is built from the generic fields first, and the members specific to
             // this error are filled in from the body below.
             var result = new InternalServerException(errorResponse.Message, errorResponse.InnerException, errorResponse.Type, errorResponse.Code, errorResponse.RequestId, errorResponse.StatusCode);
+            if (context.IsEmptyResponse)
+            {
+                return result;
+            }
 
             var reader = context.Reader;
             // Pushed for error paths; popped after ReadEndMap.
             context.AddPathSegment("InternalServerException");
-            // The body must be a map; a null or missing body is not handled here and the CBOR
-            // reader will throw.
             reader.ReadStartMap();
             while (reader.PeekState() != CborReaderState.EndMap)
             {

@@ -114,6 +114,14 @@ namespace SYTERIO.Tests
         }
 
         [Fact]
+        public void AnEmptyErrorBodyTakesItsCodeFromTheHeader()
+        {
+            var error = TestCbor.Error(GetCampaignResponseUnmarshaller.Instance, HttpStatusCode.InternalServerError, new byte[0], "x-amzn-ErrorType", "InternalServerException");
+
+            Assert.Null(Assert.IsType<InternalServerException>(error).RetryAfterSeconds);
+        }
+
+        [Fact]
         public void FieldValueInputAndFileRefAreWritten()
         {
             var field = TestCbor.DecodeMap(TestCbor.Write(FieldValueInputMarshaller.Instance, new FieldValueInput { FieldId = "f-1", Value = new TemplateFieldValue() }));

@@ -139,6 +139,7 @@ namespace SYTERIO.Tests
             standIn.Enqueue(400, Json, "{\"__type\":\"ValidationException\",\"message\":\"bad page size\"}");
             standIn.Enqueue(403, Json, "{\"__type\":\"AccessDeniedException\",\"message\":\"no\",\"reason\":\"NOT_AUTHORIZED\"}");
             standIn.Enqueue(503, Json, "{\"__type\":\"SomethingNew\"}");
+            standIn.Enqueue(404, Json, "{\"__type\":\"ResourceNotFoundException\",\"message\":\"no such record\"}");
 
             var validation = await Assert.ThrowsAsync<ValidationException>(() => client.ListFinancialRecordsAsync(new ListFinancialRecordsRequest { MaxResults = 0 }));
             Assert.Equal("bad page size", validation.Message);
@@ -150,6 +151,9 @@ namespace SYTERIO.Tests
             var other = await Assert.ThrowsAsync<AmazonPaymentsException>(() => client.GetAccountBalanceAsync(new GetAccountBalanceRequest()));
             Assert.Equal("SomethingNew", other.ErrorCode);
             Assert.Equal(ErrorType.Receiver, other.ErrorType);
+
+            var notFound = await Assert.ThrowsAsync<ResourceNotFoundException>(() => client.BatchGetFinancialRecordAsync(new BatchGetFinancialRecordRequest()));
+            Assert.Equal(HttpStatusCode.NotFound, notFound.StatusCode);
         }
 
         [Fact]

@@ -159,6 +159,10 @@ namespace Amazon.Payments.Model.Internal.MarshallTransformations {
             {
                 return InternalServerExceptionUnmarshaller.Instance.Unmarshall(errorResponseStreamContext, errorResponse, ref errorResponseReader);
             }
+            if (errorResponse.Code != null && errorResponse.Code.Equals("ResourceNotFoundException"))
+            {
+                return ResourceNotFoundExceptionUnmarshaller.Instance.Unmarshall(errorResponseStreamContext, errorResponse, ref errorResponseReader);
+            }
             if (errorResponse.Code != null && errorResponse.Code.Equals("ThrottlingException"))
             {
                 return ThrottlingExceptionUnmarshaller.Instance.Unmarshall(errorResponseStreamContext, errorResponse, ref errorResponseReader);
