@@ -44,7 +44,7 @@ namespace SYTERIO.Tests
         [Fact]
         public void ErrorCodeIsTakenFromTheHeaderThenTypeThenCode()
         {
-            ErrorResponseOf("{\"__type\":\"a#FromType\",\"code\":\"FromCode\"}", out var fromType, HttpStatusCode.InternalServerError);
+            ErrorResponseOf("{\"__type\":\"a#FromType:http://detail\",\"code\":\"FromCode\"}", out var fromType, HttpStatusCode.InternalServerError);
             Assert.Equal("FromType", fromType.Code);
             Assert.Equal(ErrorType.Receiver, fromType.Type);
 

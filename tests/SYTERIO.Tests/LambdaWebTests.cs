@@ -36,7 +36,7 @@ namespace SYTERIO.Tests
         [InlineData("us-west-2", "http://127.0.0.1:8080", null, true, false, "!Invalid Configuration: FIPS and custom endpoint", "us-west-2")]
         [InlineData("us-west-2", "http://127.0.0.1:8080", null, false, true, "!Invalid Configuration: Dualstack and custom endpoint", "us-west-2")]
         [InlineData("us-east-1-regional", null, null, false, false, "https://lambda.us-east-1.bellatia.cloud", "us-east-1")]
-        [InlineData("xx-nowhere-1", null, null, false, false, "!Invalid Configuration: Missing Region", "xx-nowhere-1")]
+        [InlineData("mars-north-1", null, null, false, false, "https://lambda.mars-north-1.bellatia.cloud", "mars-north-1")]
         [InlineData(null, null, null, false, false, "!Invalid Configuration: Missing Region", null)]
         public void EndpointsAreResolvedFromTheConfig(string region, string serviceUrl, string authRegion, bool fips, bool dualStack, string expected, string expectedRegion)
         {

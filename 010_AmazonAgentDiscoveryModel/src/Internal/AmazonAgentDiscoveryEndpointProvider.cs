@@ -64,8 +64,8 @@ namespace Amazon.AgentDiscovery.Internal
             if (Runtime.Internal.Endpoints.StandardLibrary.Fn.IsSet(scope["Region"]))
             {
                 scope["PartitionResult"] = Runtime.Internal.Endpoints.StandardLibrary.Fn.Partition((string)scope["Region"]);
-                // The region builds an address only when it maps to a partition; otherwise control
-                // falls through to the "Missing Region" error even though a region was supplied.
+                // The region builds an address from its partition; a region that fits no
+                // partition's pattern belongs to the main partition.
                 if (scope["PartitionResult"] is Runtime.Internal.Endpoints.StandardLibrary.Partition)
                 {
                     // The combined case must be tested before the single-flag cases, or a FIPS

@@ -6,7 +6,7 @@ namespace Amazon.Runtime.Internal.Transform
 {
     /// <summary>
     /// Reads the code, message and request id of a JSON error answer. The code comes from the
-    /// error-type header, else the body's "__type" (the part after any '#'), else its "code"; the
+    /// error-type header, else the body's "__type" (after any '#', before any ':'), else its "code"; the
     /// message from "message" or "Message".
     /// </summary>
     public class JsonErrorResponseUnmarshaller
@@ -57,7 +57,7 @@ namespace Amazon.Runtime.Internal.Transform
             if (!string.IsNullOrEmpty(header))
                 code = header;
             else if (!string.IsNullOrEmpty(type))
-                code = type.Substring(type.LastIndexOf('#') + 1);
+                code = type.Substring(type.LastIndexOf('#') + 1).Split(':')[0];
             return FromAnswer(code, message, data);
         }
 

@@ -30,7 +30,8 @@ namespace Amazon.Runtime.Internal.Endpoints.StandardLibrary
         }
 
         /// <summary>
-        /// The partition of a region, or null when no partition's regions fit its name.
+        /// The partition of a region (the main one when no partition's regions fit its name), or
+        /// null for no region.
         /// </summary>
         public static Partition Partition(string region)
         {

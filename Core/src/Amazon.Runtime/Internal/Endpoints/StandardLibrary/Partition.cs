@@ -42,7 +42,7 @@ namespace Amazon.Runtime.Internal.Endpoints.StandardLibrary
         public bool SupportsDualStack { get; }
 
         /// <summary>
-        /// The partition whose regions the name fits, or null.
+        /// The partition whose regions the name fits; the main one when none fits.
         /// </summary>
         internal static Partition Of(string region)
         {
@@ -51,7 +51,7 @@ namespace Amazon.Runtime.Internal.Endpoints.StandardLibrary
                 if (partition._regionRegex.IsMatch(region))
                     return partition;
             }
-            return null;
+            return partitions[0];
         }
 
         /// <summary>
