@@ -22,7 +22,42 @@ namespace Amazon.SageMakerTrainingSessionRuntime.Model.Internal.MarshallTransfor
         {
             if(requestObject == null)
                 return;
+            if(requestObject.IsSetForwardConfig())
+            {
+                context.Writer.WritePropertyName("forwardConfig");
+                context.Writer.WriteStartObject();
 
+                ForwardConfigMarshaller.Instance.Marshall(requestObject.ForwardConfig, context);
+
+                context.Writer.WriteEndObject();
+            }
+            if(requestObject.IsSetForwardBackwardConfig())
+            {
+                context.Writer.WritePropertyName("forwardBackwardConfig");
+                context.Writer.WriteStartObject();
+
+                ForwardBackwardConfigMarshaller.Instance.Marshall(requestObject.ForwardBackwardConfig, context);
+
+                context.Writer.WriteEndObject();
+            }
+            if(requestObject.IsSetSaveStateConfig())
+            {
+                context.Writer.WritePropertyName("saveStateConfig");
+                context.Writer.WriteStartObject();
+
+                SaveStateConfigMarshaller.Instance.Marshall(requestObject.SaveStateConfig, context);
+
+                context.Writer.WriteEndObject();
+            }
+            if(requestObject.IsSetSaveWeightsConfig())
+            {
+                context.Writer.WritePropertyName("saveWeightsConfig");
+                context.Writer.WriteStartObject();
+
+                SaveWeightsConfigMarshaller.Instance.Marshall(requestObject.SaveWeightsConfig, context);
+
+                context.Writer.WriteEndObject();
+            }
         }
 
         /// <summary>

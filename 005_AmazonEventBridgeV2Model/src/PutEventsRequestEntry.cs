@@ -5,5 +5,12 @@ namespace Amazon.EventBridgeV2.Model
     /// </summary>
     public class PutEventsRequestEntry
     {
+        /// <summary>
+        /// Gets and sets the property SystemMetadata.
+        /// </summary>
+        public PutEventsSystemMetadata SystemMetadata { get; set; }
+
+        // Check to see if SystemMetadata property is set
+        internal bool IsSetSystemMetadata() { return this.SystemMetadata != null; }
     }
 }

@@ -10,5 +10,26 @@ namespace Amazon.AgentRegistryControl.Model
     /// </summary>
     public partial class UpdatedDescriptors
     {
+        /// <summary>
+        /// Gets and sets the property McpServer.
+        /// </summary>
+        public UpdatedMcpServerDescriptor McpServer { get; set; }
+
+        // Check to see if McpServer property is set
+        internal bool IsSetMcpServer()
+        {
+            return this.McpServer != null;
+        }
+
+        /// <summary>
+        /// Gets and sets the property SignatureAgentCard.
+        /// </summary>
+        public UpdatedSignatureAgentCardDescriptor SignatureAgentCard { get; set; }
+
+        // Check to see if SignatureAgentCard property is set
+        internal bool IsSetSignatureAgentCard()
+        {
+            return this.SignatureAgentCard != null;
+        }
     }
 }

@@ -65,7 +65,7 @@ namespace SYTERIO.Tests
                 Artifact = new UpdatedRegistryRecordArtifact { OptionalValue = new RegistryRecordArtifactUpload() },
                 CustomMetadata = new UpdatedCustomMetadataMap(),
                 Description = new UpdatedDescription(),
-                Descriptors = new UpdatedDescriptors(),
+                Descriptors = new UpdatedDescriptors { SignatureAgentCard = new UpdatedSignatureAgentCardDescriptor() },
                 DisplayName = new UpdatedDisplayName(),
                 ForceAuthentication = false,
                 Name = "n",
@@ -77,7 +77,7 @@ namespace SYTERIO.Tests
 
             Assert.Equal(("PATCH", "/registries/{registryId}/records/{recordId}"), (request.HttpMethod, request.ResourcePath));
             Assert.Equal(("rec-1", "reg-1"), (request.PathResources["{recordId}"], request.PathResources["{registryId}"]));
-            Assert.Equal("{\"artifact\":{\"optionalValue\":{}},\"customMetadata\":{},\"description\":{},\"descriptors\":{},\"displayName\":{},"
+            Assert.Equal("{\"artifact\":{\"optionalValue\":{}},\"customMetadata\":{},\"description\":{},\"descriptors\":{\"signatureAgentCard\":{}},\"displayName\":{},"
                 + "\"forceAuthentication\":false,\"name\":\"n\",\"provenance\":[{}],\"recordType\":\"MCP\",\"recordVersion\":\"2\",\"triggerSynchronization\":true}",
                 TestJson.Parse(request.ContentStream).GetRawText());
         }
@@ -160,9 +160,6 @@ namespace SYTERIO.Tests
                     Source = new UpdatedDescriptorSource(),
                 },
             };
-            Assert.Equal("{\"optionalValue\":{\"additionalData\":{\"optionalValue\":{\"tools\":{\"optionalValue\":{\"data\":{},\"dataSchemaVersion\":{}}}}},\"data\":{},\"source\":{}}}",
-                TestJson.Write(UpdatedMcpServerDescriptorMarshaller.Instance, server).GetRawText());
-
             var card = new UpdatedSignatureAgentCardDescriptor
             {
                 OptionalValue = new UpdatedSignatureAgentCardDescriptorFields
@@ -171,8 +168,9 @@ namespace SYTERIO.Tests
                     DataSchemaVersion = new UpdatedDataSchemaVersion(),
                 },
             };
-            Assert.Equal("{\"optionalValue\":{\"additionalData\":{\"optionalValue\":{\"category\":{}}},\"dataSchemaVersion\":{}}}",
-                TestJson.Write(UpdatedSignatureAgentCardDescriptorMarshaller.Instance, card).GetRawText());
+            Assert.Equal("{\"mcpServer\":{\"optionalValue\":{\"additionalData\":{\"optionalValue\":{\"tools\":{\"optionalValue\":{\"data\":{},\"dataSchemaVersion\":{}}}}},\"data\":{},\"source\":{}}},"
+                + "\"signatureAgentCard\":{\"optionalValue\":{\"additionalData\":{\"optionalValue\":{\"category\":{}}},\"dataSchemaVersion\":{}}}}",
+                TestJson.Write(UpdatedDescriptorsMarshaller.Instance, new UpdatedDescriptors { McpServer = server, SignatureAgentCard = card }).GetRawText());
             Assert.Equal("{}", TestJson.Write(UpdatedMcpServerDescriptorMarshaller.Instance, new UpdatedMcpServerDescriptor()).GetRawText());
         }
 

@@ -28,7 +28,7 @@ namespace SYTERIO.Tests
         };
 
         [Theory]
-        [InlineData("PutEvents", "{DeduplicationConfiguration:{},Entries:[{},{}],EventBusArn:arn:bus}")]
+        [InlineData("PutEvents", "{DeduplicationConfiguration:{},Entries:[{SystemMetadata:{DeduplicationId:d,EventGroupId:g}},{}],EventBusArn:arn:bus}")]
         [InlineData("PutResourcePolicy", "{ExpectedRevisionId:r-1,PolicyDocument:{},PolicyName:p,ResourceArn:arn:res}")]
         [InlineData("GetResourcePolicy", "{ResourceArn:arn:res}")]
         public void RequestsAreMarshalledToCborPosts(string operation, string body)
@@ -38,7 +38,7 @@ namespace SYTERIO.Tests
                 "PutEvents" => PutEventsRequestMarshaller.Instance.Marshall(new PutEventsRequest
                 {
                     DeduplicationConfiguration = new DeduplicationConfiguration(),
-                    Entries = new List<PutEventsRequestEntry> { new PutEventsRequestEntry(), new PutEventsRequestEntry() },
+                    Entries = new List<PutEventsRequestEntry> { new PutEventsRequestEntry { SystemMetadata = new PutEventsSystemMetadata { DeduplicationId = "d", EventGroupId = "g" } }, new PutEventsRequestEntry() },
                     EventBusArn = "arn:bus",
                 }),
                 "PutResourcePolicy" => PutResourcePolicyRequestMarshaller.Instance.Marshall(new PutResourcePolicyRequest
@@ -139,9 +139,6 @@ namespace SYTERIO.Tests
             var readSource = TestCbor.Read(EventSourceConfigurationUnmarshaller.Instance, written);
             Assert.Equal((true, false, true), (readSource.BellatiaServiceEventsConfiguration != null, readSource.PartnerEventsConfiguration != null, readSource.WebhookEventsConfiguration != null));
             Assert.Null(TestCbor.Read(EventSourceConfigurationUnmarshaller.Instance, (object)null));
-
-            Assert.Equal("{DeduplicationId:d,EventGroupId:g}", Show(TestCbor.DecodeMap(TestCbor.Write(PutEventsSystemMetadataMarshaller.Instance,
-                new PutEventsSystemMetadata { DeduplicationId = "d", EventGroupId = "g" }))));
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace SYTERIO.Tests
         {
             var request = ExecuteTrainingOperationRequestMarshaller.Instance.Marshall(new ExecuteTrainingOperationRequest
             {
-                ClientToken = "tok", OperationConfig = new OperationConfig(), SequenceNumber = 3, TrainingSessionName = "s1"
+                ClientToken = "tok", OperationConfig = new OperationConfig { SaveWeightsConfig = new SaveWeightsConfig { MergeWeights = true } }, SequenceNumber = 3, TrainingSessionName = "s1"
             });
 
             Assert.Equal("POST", request.HttpMethod);
@@ -27,7 +27,7 @@ namespace SYTERIO.Tests
             Assert.Equal("s1", request.PathResources["{trainingSessionName}"]);
             Assert.Equal("application/json", request.Headers["Content-Type"]);
             Assert.Equal("2025-02-10", request.Headers["x-amz-api-version"]);
-            Assert.Equal("{\"clientToken\":\"tok\",\"operationConfig\":{},\"sequenceNumber\":3}", TestJson.Parse(request.ContentStream).GetRawText());
+            Assert.Equal("{\"clientToken\":\"tok\",\"operationConfig\":{\"saveWeightsConfig\":{\"mergeWeights\":true}},\"sequenceNumber\":3}", TestJson.Parse(request.ContentStream).GetRawText());
             Assert.Throws<AmazonSageMakerTrainingSessionRuntimeException>(() => ExecuteTrainingOperationRequestMarshaller.Instance.Marshall(new ExecuteTrainingOperationRequest()));
 
             var response = TestJson.Response<ExecuteTrainingOperationResponse>(ExecuteTrainingOperationResponseUnmarshaller.Instance, "{\"other\":{\"operationId\":\"no\"},\"operationId\":\"op-1\"}");

@@ -10,10 +10,19 @@ namespace Amazon.EventBridgeV2.Model.Internal.MarshallTransformations
     {
         /// <summary>
         /// Writes the object's set fields into a map the caller opens and closes.
-        /// It has no members, so it writes none.
         /// </summary>
         public void Marshall(PutEventsRequestEntry requestObject, CborMarshallerContext context)
         {
+            if (requestObject == null)
+                return;
+
+            if(requestObject.IsSetSystemMetadata())
+            {
+                context.Writer.WriteTextString("SystemMetadata");
+                context.Writer.WriteStartMap(null);
+                PutEventsSystemMetadataMarshaller.Instance.Marshall(requestObject.SystemMetadata,context);
+                context.Writer.WriteEndMap();
+            }
         }
 
         /// <summary>

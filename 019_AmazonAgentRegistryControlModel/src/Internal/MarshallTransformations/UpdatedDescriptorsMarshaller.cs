@@ -23,7 +23,24 @@ namespace Amazon.AgentRegistryControl.Model.Internal.MarshallTransformations
         {
             if(requestObject == null)
                 return;
+            if(requestObject.IsSetMcpServer())
+            {
+                context.Writer.WritePropertyName("mcpServer");
+                context.Writer.WriteStartObject();
 
+                UpdatedMcpServerDescriptorMarshaller.Instance.Marshall(requestObject.McpServer, context);
+
+                context.Writer.WriteEndObject();
+            }
+            if(requestObject.IsSetSignatureAgentCard())
+            {
+                context.Writer.WritePropertyName("signatureAgentCard");
+                context.Writer.WriteStartObject();
+
+                UpdatedSignatureAgentCardDescriptorMarshaller.Instance.Marshall(requestObject.SignatureAgentCard, context);
+
+                context.Writer.WriteEndObject();
+            }
         }
 
         /// <summary>
