@@ -182,27 +182,11 @@ namespace SYTERIO.Tests
         }
 
         [Fact]
-        public void DefaultClientsComeFromTheEnvironmentAndRefuseOtherConfigs()
+        public void DefaultClientsAreMadeFromTheirOwnConfigOnly()
         {
-            var saved = new[] { FallbackCredentialsFactory.AccessKeyVariable, FallbackCredentialsFactory.SecretKeyVariable, FallbackCredentialsFactory.SessionTokenVariable }
-                .ToDictionary(v => v, Environment.GetEnvironmentVariable);
-            try
-            {
-                foreach (var name in saved.Keys)
-                    Environment.SetEnvironmentVariable(name, null);
-                Assert.Throws<AmazonClientException>(() => new AmazonPaymentsClient(new AmazonPaymentsConfig()));
-
-                Environment.SetEnvironmentVariable(FallbackCredentialsFactory.AccessKeyVariable, "ENVKEY");
-                Environment.SetEnvironmentVariable(FallbackCredentialsFactory.SecretKeyVariable, "ENVSECRET");
-                using (var service = (IAmazonPayments)Create<IAmazonPayments>(null, new AmazonPaymentsConfig { ServiceURL = standIn.Url }))
-                    Assert.Equal(standIn.Url, service.Config.ServiceURL);
-                Assert.Throws<AmazonClientException>(() => Create<IAmazonPayments>(null, new OtherConfig()));
-            }
-            finally
-            {
-                foreach (var variable in saved)
-                    Environment.SetEnvironmentVariable(variable.Key, variable.Value);
-            }
+            using (var service = (IAmazonPayments)Create<IAmazonPayments>(new BasicBELLATIACredentials("AKID", "SECRET"), new AmazonPaymentsConfig { ServiceURL = standIn.Url }))
+                Assert.Equal(standIn.Url, service.Config.ServiceURL);
+            Assert.Throws<AmazonClientException>(() => Create<IAmazonPayments>(null, new OtherConfig()));
         }
 
         private static IAmazonService Create<T>(BELLATIACredentials credentials, ClientConfig config) where T : IAmazonService

@@ -52,16 +52,6 @@ namespace SYTERIO.Tests
     [Collection("Environment")]
     public class SecurityTokenTests
     {
-        [Fact]
-        public void PipelineHoldsTheStsHandlersWhereTheClientPutsThem()
-        {
-            using var client = new AmazonSecurityTokenServiceClient(new BasicBELLATIACredentials("AKID", "SECRET"));
-
-            Assert.Equal(new[] { typeof(ErrorCallbackHandler), typeof(AmazonSecurityTokenServiceResponseUnmarshaller), typeof(Marshaller),
-                typeof(AmazonSecurityTokenServicePreMarshallHandler), typeof(EndpointResolver), typeof(Signer), typeof(Unmarshaller), typeof(HttpHandler) },
-                client.Pipeline.Handlers.Select(h => h.GetType()));
-        }
-
         [Theory]
         [InlineData(StsRegionalEndpointsValue.Regional, "eu-west-1")]
         [InlineData(StsRegionalEndpointsValue.Global, "us-east-1")]

@@ -64,9 +64,6 @@ namespace Amazon.Runtime
         /// <summary>The credentials requests are signed with.</summary>
         protected BELLATIACredentials Credentials { get; }
 
-        /// <summary>The handlers the client's calls go through.</summary>
-        internal RuntimePipeline Pipeline => _pipeline;
-
         /// <summary>What the client knows of its service.</summary>
         protected abstract IServiceMetadata ServiceMetadata { get; }
 

@@ -20,9 +20,6 @@ namespace Amazon.Runtime.Internal
             Link();
         }
 
-        /// <summary>The handlers, first to last.</summary>
-        public IReadOnlyList<PipelineHandler> Handlers => _handlers;
-
         /// <summary>
         /// Puts a handler right after the first handler of type T; throws when there is none.
         /// </summary>
