@@ -125,7 +125,7 @@ namespace SYTERIO.Tests
                 (DeleteDiscoveryConfigurationResponseUnmarshaller.Instance, new[] { "AccessDeniedException", "BadRequestException", "InternalServerException", "ResourceNotFoundException" }),
                 (DeleteOrganizationDiscoveryConfigurationResponseUnmarshaller.Instance, new[] { "AccessDeniedException", "BadRequestException", "InternalServerException", "ResourceNotFoundException" }),
                 (DeleteManagedApiResponseUnmarshaller.Instance, new[] { "AccessDeniedException", "BadRequestException", "ConflictException", "LimitExceededException", "ResourceNotFoundException" }),
-                (DeletePortalResponseUnmarshaller.Instance, new[] { "AccessDeniedException", "BadRequestException", "ConflictException", "LimitExceededException", "ResourceNotFoundException" }),
+                (DeletePortalResponseUnmarshaller.Instance, new[] { "AccessDeniedException", "BadRequestException", "ConflictException", "LimitExceededException", "InternalServerException", "ResourceNotFoundException" }),
                 (DeleteProductApiPageResponseUnmarshaller.Instance, new[] { "AccessDeniedException", "BadRequestException", "LimitExceededException", "ResourceNotFoundException" }),
                 (ListProductsResponseUnmarshaller.Instance, new[] { "AccessDeniedException", "BadRequestException", "LimitExceededException" }),
                 (ListTagsForResourceResponseUnmarshaller.Instance, new[] { "AccessDeniedException", "BadRequestException", "LimitExceededException", "ResourceNotFoundException" }),
