@@ -901,9 +901,9 @@ namespace Amazon.WorkDocs.Model.Internal.MarshallTransformations
 
             if(publicRequest.IsSetAuthenticationToken())
             {
-                // The token goes in a header named "AuthenticationToken", while the other requests
-                // shown here use "Authentication". The name is sent exactly as written.
-                request.Headers["AuthenticationToken"] = publicRequest.AuthenticationToken;
+                // The token goes in a header named "Authentication", as in the other requests
+                // shown here. The name is sent exactly as written.
+                request.Headers["Authentication"] = publicRequest.AuthenticationToken;
             }
 
             // The parameters are sent in the URL because this GET request has no body.
