@@ -16,8 +16,7 @@ namespace Amazon.Runtime.Internal.Transform
         /// <summary>Reads the value.</summary>
         public string Unmarshall(JsonUnmarshallerContext context, ref StreamingUtf8JsonReader reader)
         {
-            var text = context.ReadText(ref reader);
-            return text;
+            return context.ReadText(ref reader);
         }
     }
 

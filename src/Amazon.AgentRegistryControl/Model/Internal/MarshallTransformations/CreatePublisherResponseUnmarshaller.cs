@@ -116,32 +116,32 @@ namespace Amazon.AgentRegistryControl.Model.Internal.MarshallTransformations
             using (MemoryStream memoryStream = new MemoryStream(context.GetResponseBodyBytes()))
             using (var errorResponseContext = new JsonUnmarshallerContext(memoryStream, false, context.ResponseData, false))
             {
-                var buffer2 = new StreamingUtf8JsonReader(memoryStream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
+                var reader2 = new StreamingUtf8JsonReader(memoryStream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
             // Codes are compared ordinally and case-sensitively, and the first match wins. A null
             // or unlisted code falls through to the service-wide exception below.
             if ("AccessDeniedException".Equals(errorResponse.Code))
             {
-                return AccessDeniedExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return AccessDeniedExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ConflictException".Equals(errorResponse.Code))
             {
-                return ConflictExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ConflictExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("InternalServerException".Equals(errorResponse.Code))
             {
-                return InternalServerExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return InternalServerExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ServiceQuotaExceededException".Equals(errorResponse.Code))
             {
-                return ServiceQuotaExceededExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ServiceQuotaExceededExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ThrottlingException".Equals(errorResponse.Code))
             {
-                return ThrottlingExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ThrottlingExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ValidationException".Equals(errorResponse.Code))
             {
-                return ValidationExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ValidationExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             }
 

@@ -75,36 +75,36 @@ namespace Amazon.AgentRegistryControl.Model.Internal.MarshallTransformations
             using (MemoryStream memoryStream = new MemoryStream(context.GetResponseBodyBytes()))
             using (var errorResponseContext = new JsonUnmarshallerContext(memoryStream, false, context.ResponseData, false))
             {
-                var buffer2 = new StreamingUtf8JsonReader(memoryStream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
+                var reader2 = new StreamingUtf8JsonReader(memoryStream, BELLATIAConfigs.StreamingUtf8JsonReaderBufferSize.GetValueOrDefault(4096), context.JsonMaxDepth);
             // This operation also maps ResourceNotFoundException. Matching is ordinal and
             // case-sensitive, the first match wins, and a null or unknown code falls through.
             if ("AccessDeniedException".Equals(errorResponse.Code))
             {
-                return AccessDeniedExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return AccessDeniedExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ConflictException".Equals(errorResponse.Code))
             {
-                return ConflictExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ConflictExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("InternalServerException".Equals(errorResponse.Code))
             {
-                return InternalServerExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return InternalServerExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ResourceNotFoundException".Equals(errorResponse.Code))
             {
-                return ResourceNotFoundExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ResourceNotFoundExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ServiceQuotaExceededException".Equals(errorResponse.Code))
             {
-                return ServiceQuotaExceededExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ServiceQuotaExceededExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ThrottlingException".Equals(errorResponse.Code))
             {
-                return ThrottlingExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ThrottlingExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             if ("ValidationException".Equals(errorResponse.Code))
             {
-                return ValidationExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref buffer2);
+                return ValidationExceptionUnmarshaller.Instance.Unmarshall(errorResponseContext, errorResponse, ref reader2);
             }
             }
 
