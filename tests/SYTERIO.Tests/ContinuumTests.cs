@@ -25,23 +25,6 @@ namespace SYTERIO.Tests
             return new AmazonContinuumClient(new BasicBELLATIACredentials("AKID", "SECRET"), new AmazonContinuumConfig { ServiceURL = standIn.Url });
         }
 
-        /// <summary>Enumerates a paginator's items over the pages handed to the stand-in.</summary>
-        private static async Task<List<T>> Pages<T>(StandIn standIn, IPaginatedEnumerable<T> items, params string[] pages)
-        {
-            foreach (var page in pages)
-                standIn.Enqueue(200, Json, page);
-            var all = new List<T>();
-            await foreach (var item in items)
-                all.Add(item);
-            return all;
-        }
-
-        /// <summary>The request's path with its path resources filled in.</summary>
-        private static string Path(IRequest request)
-        {
-            return request.PathResources.Aggregate(request.ResourcePath, (path, resource) => path.Replace(resource.Key, resource.Value));
-        }
-
         private static string Body(IRequest request) => TestJson.Parse(request.ContentStream).GetRawText();
 
         [Fact]
@@ -51,15 +34,15 @@ namespace SYTERIO.Tests
             using var client = Client(standIn);
             var paginators = client.Paginators;
 
-            var collectors = await Pages(standIn, paginators.ListAssociatedCollectors(new ListAssociatedCollectorsRequest { EnvironmentId = "env-1", MaxResults = 1 }).AssociatedCollectors,
+            var collectors = await TestJson.Pages(standIn, paginators.ListAssociatedCollectors(new ListAssociatedCollectorsRequest { EnvironmentId = "env-1", MaxResults = 1 }).AssociatedCollectors,
                 "{\"associatedCollectors\":[{\"x\":1}],\"nextToken\":\"t2\"}", "{\"associatedCollectors\":[{}]}");
-            var environments = await Pages(standIn, paginators.ListAssociatedEnvironments(new ListAssociatedEnvironmentsRequest { CollectorId = "col-1" }).AssociatedEnvironments,
+            var environments = await TestJson.Pages(standIn, paginators.ListAssociatedEnvironments(new ListAssociatedEnvironmentsRequest { CollectorId = "col-1" }).AssociatedEnvironments,
                 "{\"nextToken\":\"t2\",\"associatedEnvironments\":[{},{}]}", "{\"associatedEnvironments\":[{}],\"nextToken\":\"\"}");
-            var issues = await Pages(standIn, paginators.ListCodeIssues(new ListCodeIssuesRequest { EnvironmentId = "env-1" }).Items,
+            var issues = await TestJson.Pages(standIn, paginators.ListCodeIssues(new ListCodeIssuesRequest { EnvironmentId = "env-1" }).Items,
                 "{\"items\":[{}],\"nextToken\":\"t2\"}", "{\"items\":[{}],\"nextToken\":\"t3\"}", "{\"items\":[]}");
-            var scans = await Pages(standIn, paginators.ListCodeScans(new ListCodeScansRequest { EnvironmentId = "env-1" }).Scans,
+            var scans = await TestJson.Pages(standIn, paginators.ListCodeScans(new ListCodeScansRequest { EnvironmentId = "env-1" }).Scans,
                 "{\"scans\":[{\"scanRunId\":\"s1\",\"status\":\"COMPLETED\",\"createdAt\":1700000000}],\"nextToken\":\"t2\"}", "{\"scans\":[{\"scanRunId\":\"s2\"}]}");
-            var listed = await Pages(standIn, paginators.ListEnvironments(new ListEnvironmentsRequest { MaxResults = 5 }).Items,
+            var listed = await TestJson.Pages(standIn, paginators.ListEnvironments(new ListEnvironmentsRequest { MaxResults = 5 }).Items,
                 "{\"items\":[{}],\"nextToken\":\"t2\"}", "{\"items\":[{}]}");
             var integrations = new List<ListIntegrationsResponse>();
             standIn.Enqueue(200, Json, "{\"items\":[{},{}],\"nextToken\":\"t2\"}");
@@ -138,11 +121,11 @@ namespace SYTERIO.Tests
             };
             foreach (var (request, method, path, body) in cases)
             {
-                Assert.Equal((method, path, body), (request.HttpMethod, Path(request), Body(request)));
+                Assert.Equal((method, path, body), (request.HttpMethod, TestJson.Path(request), Body(request)));
                 Assert.Equal(("application/json", "2022-07-26"), (request.Headers["Content-Type"], request.Headers["x-amz-api-version"]));
                 Assert.Empty(request.Parameters);
             }
-            Assert.Equal(("POST", "/environments/env-1/code-scans"), (scan.HttpMethod, Path(scan)));
+            Assert.Equal(("POST", "/environments/env-1/code-scans"), (scan.HttpMethod, TestJson.Path(scan)));
             Assert.True(Guid.TryParse(TestJson.Parse(scan.ContentStream).GetProperty("clientToken").GetString(), out _));
         }
 
@@ -167,7 +150,7 @@ namespace SYTERIO.Tests
                 },
             });
 
-            Assert.Equal(("PATCH", "/environments/env-1", "application/json"), (request.HttpMethod, Path(request), request.Headers["Content-Type"]));
+            Assert.Equal(("PATCH", "/environments/env-1", "application/json"), (request.HttpMethod, TestJson.Path(request), request.Headers["Content-Type"]));
             Assert.Equal("{\"configuration\":{\"codeConfiguration\":{\"environmentConfiguration\":{},\"sourceConfiguration\":{"
                 + "\"repositorySources\":[{\"defaultBranch\":\"main\",\"integrationId\":\"int-1\",\"repository\":\"org/app\"}],"
                 + "\"s3Sources\":[{\"codePrefix\":\"code/\",\"contextPrefix\":\"ctx/\",\"integrationId\":\"int-2\"}]}}},\"name\":\"prod\"}", Body(request));
@@ -189,11 +172,11 @@ namespace SYTERIO.Tests
             });
             var collectors = ListCollectorsRequestMarshaller.Instance.Marshall(new ListCollectorsRequest());
 
-            Assert.Equal(("GET", "/environments/env-1/code-findings"), (findings.HttpMethod, Path(findings)));
+            Assert.Equal(("GET", "/environments/env-1/code-findings"), (findings.HttpMethod, TestJson.Path(findings)));
             Assert.Equal(new Dictionary<string, string> { ["maxResults"] = "10", ["nextToken"] = "n" }, findings.Parameters);
-            Assert.Equal(("GET", "/environments/env-1/code-issues/iss-1/artifacts"), (artifacts.HttpMethod, Path(artifacts)));
+            Assert.Equal(("GET", "/environments/env-1/code-issues/iss-1/artifacts"), (artifacts.HttpMethod, TestJson.Path(artifacts)));
             Assert.Equal(new Dictionary<string, string> { ["artifactType"] = "PATCH", ["maxResults"] = "2" }, artifacts.Parameters);
-            Assert.Equal(("GET", "/collectors", "2022-07-26"), (collectors.HttpMethod, Path(collectors), collectors.Headers["x-amz-api-version"]));
+            Assert.Equal(("GET", "/collectors", "2022-07-26"), (collectors.HttpMethod, TestJson.Path(collectors), collectors.Headers["x-amz-api-version"]));
             Assert.Empty(collectors.Parameters);
             Assert.All(new[] { findings, artifacts, collectors }, r => Assert.Null(r.ContentStream));
         }

@@ -21,23 +21,6 @@ namespace SYTERIO.Tests
             return new AmazonLambdaCoreClient(new BasicBELLATIACredentials("AKID", "SECRET"), new AmazonLambdaCoreConfig { ServiceURL = standIn.Url });
         }
 
-        /// <summary>Hands the stand-in two pages and enumerates the items.</summary>
-        private static async Task<List<T>> TwoPages<T>(StandIn standIn, IPaginatedEnumerable<T> items, string page1, string page2)
-        {
-            standIn.Enqueue(200, "application/json", page1);
-            standIn.Enqueue(200, "application/json", page2);
-            var all = new List<T>();
-            await foreach (var item in items)
-                all.Add(item);
-            return all;
-        }
-
-        /// <summary>The request's path with its path resources filled in.</summary>
-        private static string Path(IRequest request)
-        {
-            return request.PathResources.Aggregate(request.ResourcePath, (path, resource) => path.Replace(resource.Key, resource.Value));
-        }
-
         [Fact]
         public async Task PaginatorsWalkEveryPageUntilNoTokenComesBack()
         {
@@ -45,10 +28,10 @@ namespace SYTERIO.Tests
             using var client = Client(standIn);
             var paginators = client.Paginators;
 
-            var runtimes = await TwoPages(standIn, paginators.ListRuntimes(new ListRuntimesRequest { MaxResults = 2 }).Items,
+            var runtimes = await TestJson.Pages(standIn, paginators.ListRuntimes(new ListRuntimesRequest { MaxResults = 2 }).Items,
                 "{\"Items\":[{\"Name\":\"r1\",\"State\":\"ACTIVE\",\"ReleaseLifecycle\":{\"ReleaseState\":\"GENERAL_AVAILABILITY\"}},{\"Name\":\"r2\"}],\"NextToken\":\"t2\"}",
                 "{\"Items\":[{\"Name\":\"r3\"}]}");
-            var aliases = await TwoPages(standIn, paginators.ListRuntimeAliases(new ListRuntimeAliasesRequest { RuntimeName = "rt" }).Items,
+            var aliases = await TestJson.Pages(standIn, paginators.ListRuntimeAliases(new ListRuntimeAliasesRequest { RuntimeName = "rt" }).Items,
                 "{\"NextToken\":\"t2\",\"Items\":[{\"Name\":\"a1\",\"Compatibility\":{\"Architectures\":[\"arm64\"]}}]}",
                 "{\"Items\":[{\"Name\":\"a2\"}],\"NextToken\":\"\"}");
             var versions = new List<ListRuntimeVersionsResponse>();
@@ -56,10 +39,10 @@ namespace SYTERIO.Tests
             standIn.Enqueue(200, "application/json", "{\"Items\":[]}");
             await foreach (var page in paginators.ListRuntimeVersions(new ListRuntimeVersionsRequest { RuntimeName = "rt" }).Responses)
                 versions.Add(page);
-            var connectors = await TwoPages(standIn, paginators.ListNetworkConnectors(new ListNetworkConnectorsRequest()).NetworkConnectors,
+            var connectors = await TestJson.Pages(standIn, paginators.ListNetworkConnectors(new ListNetworkConnectorsRequest()).NetworkConnectors,
                 "{\"NetworkConnectors\":[{\"Id\":\"nc-1\",\"LatestVersion\":3,\"Type\":\"VPC\"}],\"NextMarker\":\"m2\"}",
                 "{\"NetworkConnectors\":[{\"Id\":\"nc-2\"}]}");
-            var connectorVersions = await TwoPages(standIn, paginators.ListNetworkConnectorVersions(new ListNetworkConnectorVersionsRequest { Identifier = "nc" }).NetworkConnectorVersions,
+            var connectorVersions = await TestJson.Pages(standIn, paginators.ListNetworkConnectorVersions(new ListNetworkConnectorVersionsRequest { Identifier = "nc" }).NetworkConnectorVersions,
                 "{\"NextMarker\":\"m2\",\"NetworkConnectorVersions\":[{\"Version\":1,\"LastModified\":1700000000}]}",
                 "{\"NetworkConnectorVersions\":[{\"Version\":2}]}");
 
@@ -137,7 +120,7 @@ namespace SYTERIO.Tests
 
             foreach (var (request, method, path, recoveryWindow) in cases)
             {
-                Assert.Equal((method, path, "2026-04-30"), (request.HttpMethod, Path(request), request.Headers["x-amz-api-version"]));
+                Assert.Equal((method, path, "2026-04-30"), (request.HttpMethod, TestJson.Path(request), request.Headers["x-amz-api-version"]));
                 Assert.Equal(recoveryWindow, request.Headers.TryGetValue("x-amzn-runtime-recovery-window-in-days", out var days) ? days : null);
                 Assert.Null(request.ContentStream);
                 Assert.Empty(request.Parameters);

@@ -1,13 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.Json;
+using System.Threading.Tasks;
 using Amazon.Runtime;
 using Amazon.Runtime.Internal;
 using Amazon.Runtime.Internal.Transform;
 using Amazon.Runtime.Internal.Util;
+using ServiceStandIn;
 
 namespace SYTERIO.Tests
 {
@@ -79,6 +82,23 @@ namespace SYTERIO.Tests
             body.Position = 0;
             using (var doc = JsonDocument.Parse(body))
                 return doc.RootElement.Clone();
+        }
+
+        /// <summary>Hands the stand-in the JSON pages and enumerates a paginator's items over them.</summary>
+        public static async Task<List<T>> Pages<T>(StandIn standIn, IPaginatedEnumerable<T> items, params string[] pages)
+        {
+            foreach (var page in pages)
+                standIn.Enqueue(200, "application/json", page);
+            var all = new List<T>();
+            await foreach (var item in items)
+                all.Add(item);
+            return all;
+        }
+
+        /// <summary>The request's path with its path resources filled in.</summary>
+        public static string Path(IRequest request)
+        {
+            return request.PathResources.Aggregate(request.ResourcePath, (path, resource) => path.Replace(resource.Key, resource.Value));
         }
     }
 }
