@@ -83,7 +83,7 @@ namespace SYTERIO.Tests
 
         [Theory]
         [InlineData("DeleteService", "/v2/delete-service", "{\"serviceArn\":\"arn:svc\"}")]
-        [InlineData("DeleteServiceFunction", "/v2/delete-function", "{\"serviceArn\":\"arn:svc\",\"serviceFunctionId\":\"fn-1\"}")]
+        [InlineData("DeleteServiceFunction", "/v2/delete-service-function", "{\"serviceArn\":\"arn:svc\",\"serviceFunctionId\":\"fn-1\"}")]
         [InlineData("DeleteServiceFunctionResources", "/v2/delete-service-function-resources", "{\"resources\":[\"r1\",\"r2\"],\"serviceArn\":\"arn:svc\",\"serviceFunctionId\":\"fn-1\"}")]
         [InlineData("DeleteSystem", "/v2/delete-system", "{\"systemArn\":\"arn:sys\"}")]
         public void DeleteRequestsAreMarshalledToTheirBodies(string operation, string path, string body)

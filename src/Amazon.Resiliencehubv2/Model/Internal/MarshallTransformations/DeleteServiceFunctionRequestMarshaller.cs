@@ -37,7 +37,7 @@ namespace Amazon.Resiliencehubv2.Model.Internal.MarshallTransformations
 
             // The path is fixed; both identifiers travel in the JSON body, not in the path or
             // query string.
-            string uriResourcePath = "/v2/delete-function";
+            string uriResourcePath = "/v2/delete-service-function";
 
             request.ResourcePath = uriResourcePath;
             request.ContentStream = new PooledContentStream();
